@@ -1,0 +1,17 @@
+using System.Data.SqlClient;
+using System.Net.Sockets;
+using System.Windows.Forms;
+
+namespace Client.DeviceForms.Tordanex03
+{
+    /// <summary>
+    /// Holds no members yet; the constructor does nothing.
+    /// </summary>
+    public class DeviceTordanex03_Functions
+    {
+        public DeviceTordanex03_Functions()
+        {
+
+        }
+    }
+}
