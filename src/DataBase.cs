@@ -23,13 +23,13 @@ namespace Client
             public byte Year;
         };
 
-        private const string Сlients_DataSource = "db.example,1433\\SQLEXPRESS";
+        private static readonly string Сlients_DataSource = Properties.Settings.Default.DBServer + ",1433\\SQLEXPRESS";
         private const string Сlients_Database = "DBClients";
 
-        private const string Tordanex03_DataSource = "db.example,1433\\SQLEXPRESS";
+        private static readonly string Tordanex03_DataSource = Properties.Settings.Default.DBServer + ",1433\\SQLEXPRESS";
         private const string Tordanex03_Database = "DBTordanex03";
 
-        private const string Tordanex01_DataSource = "db.example";
+        private static readonly string Tordanex01_DataSource = Properties.Settings.Default.DBServer;
         private const string Tordanex01_Database = "myBASE";
 
         public string СlientsConnectDBString;

@@ -262,6 +262,7 @@ namespace Client.MainForms
             this.UpdateAllNSbut.Size = new System.Drawing.Size(145, 25);
             this.UpdateAllNSbut.TabIndex = 34;
             this.UpdateAllNSbut.Text = "Обновить список";
+            this.UpdateAllNSbut.Click += new System.EventHandler(this.UpdateListBut_Click);
             this.UpdateAllNSbut.UseVisualStyleBackColor = true;
             // 
             // NonConnectionPage
@@ -342,6 +343,7 @@ namespace Client.MainForms
             this.UpdateNonConnectionList.Size = new System.Drawing.Size(152, 25);
             this.UpdateNonConnectionList.TabIndex = 35;
             this.UpdateNonConnectionList.Text = "Обновить список";
+            this.UpdateNonConnectionList.Click += new System.EventHandler(this.UpdateListBut_Click);
             this.UpdateNonConnectionList.UseVisualStyleBackColor = true;
             // 
             // BadConnectionPage
@@ -409,6 +411,7 @@ namespace Client.MainForms
             this.UpdateBadConnectionListBut.Size = new System.Drawing.Size(145, 25);
             this.UpdateBadConnectionListBut.TabIndex = 34;
             this.UpdateBadConnectionListBut.Text = "Обновить список";
+            this.UpdateBadConnectionListBut.Click += new System.EventHandler(this.UpdateListBut_Click);
             this.UpdateBadConnectionListBut.UseVisualStyleBackColor = true;
             // 
             // NSForm

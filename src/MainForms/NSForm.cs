@@ -25,11 +25,17 @@ namespace Client.MainForms
             
         }
 
+        // кнопки "Обновить список"
+        private async void UpdateListBut_Click(object sender, EventArgs e)
+        {
+            await ShowNSonToday();
+        }
+
         #region Внутренние ф-и для удобства
         ///<summary>
         ///Получение всех нештатных ситуаций за сегодня для устройств группы.
         ///</summary>
-        public async void ShowNSonToday()
+        public async Task ShowNSonToday()
         {
 //список нештатных ситуаций
             ShowNoticeCheckBox.Checked = false;
@@ -72,8 +78,7 @@ namespace Client.MainForms
                 "GROUP BY name " +
 		        "ORDER BY description";
              // When started from the UI thread, each await resumes there, so the ListView updates
-             // below run on the UI thread. The method is async void, so a failing query cannot be
-             // caught by the caller.
+             // below run on the UI thread.
              List<Dictionary<string,object>> Tordanex01ListAllNSonToday = await Program.DBase.GetDataFromTordanexO1(CommandText);
 
             ShowTordanex01_NSonToday(Tordanex01ListAllNSonToday, ShowNoticeCheckBox.Checked);
@@ -317,6 +322,7 @@ namespace Client.MainForms
                 {
                     //без этой ревизии if, в этой же ревизии делаем
                     case ("")://без ревизии = v3.5
+                    case ("v3.6")://внутренняя версия (== v3.6), обрабатывается как v3.5
                     case ("v3.7"):
                         // IsChasovueValue is false here, so the callee takes only the lines
                         // without Tнс and never reads the count arrays, AllTimeWork or datetime.

@@ -175,12 +175,12 @@ namespace Client.MainForms
             // 
             // columnHeader3
             // 
-            this.columnHeader3.Text = "Златоуст";
+            this.columnHeader3.Text = "Челябинск";
             this.columnHeader3.Width = 100;
             // 
             // columnHeader4
             // 
-            this.columnHeader4.Text = "Челябинск";
+            this.columnHeader4.Text = "Златоуст";
             this.columnHeader4.Width = 100;
             // 
             // groupBox3
