@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Client.MainForms;
+using Client.DeviceForms.Tordanex01;
+using Client.DeviceForms.Tordanex03;
 using Structures;
 
 namespace Client
@@ -39,6 +41,8 @@ namespace Client
         public static LoaderForm loaderForm;
         public static MainForm newMainForm;
         public static NSForm NSForm;
+        public static DeviceTordanex01_MainForm DeviceTordanex01Form;
+        public static DeviceTordanex03_MainForm DeviceTordanex03Form;
 
         /// <summary>
         /// Главная точка входа для приложения.
@@ -62,6 +66,8 @@ namespace Client
             InfoSelectDevice = new SelectDevice();
             protocol = new Protocol(new DataManager());
             NSForm = new NSForm();
+            DeviceTordanex01Form = new DeviceTordanex01_MainForm();
+            DeviceTordanex03Form = new DeviceTordanex03_MainForm();
             newMainForm = new MainForm();
             loaderForm = new LoaderForm();
         }

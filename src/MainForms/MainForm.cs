@@ -24,7 +24,9 @@ namespace Client.MainForms
             AddFromToPage(Program.NSForm, NSPage);
             AddFromToPage(streetForm, DevicePageTabControl.TabPages[0]);
             AddFromToPage(houseForm, DevicePageTabControl.TabPages[1]);
+            AddFromToPage(Program.DeviceTordanex01Form, DevicePageTabControl.TabPages[2]);
             AddFromToPage(KaratForm, DevicePageTabControl.TabPages[3]);
+            AddFromToPage(Program.DeviceTordanex03Form, DevicePageTabControl.TabPages[4]);
         }
 
         private void AddFromToPage(Form FR, TabPage TP)
@@ -111,7 +113,7 @@ namespace Client.MainForms
             tree.EndUpdate();
         }
 
-        private void DeviceTreeView_AfterSelect(object sender, TreeViewEventArgs e)
+        private async void DeviceTreeView_AfterSelect(object sender, TreeViewEventArgs e)
         {
             TreeNode node = e.Node;
             switch (node.Level)
@@ -126,6 +128,10 @@ namespace Client.MainForms
                     break;
                 case 3:
                     MainTabControl.SelectedTab = DevicesPage;
+                    if ((string)node.Tag == "Аксиома-01")
+                        await Program.DeviceTordanex01Form.OpenDevice(node.Text);
+                    else
+                        Program.DeviceTordanex03Form.OpenDevice(node.Text);
                     break;
             }
         }

@@ -24,10 +24,11 @@ namespace Client.Tests
         static Ui()
         {
             var ready = new ManualResetEvent(false);
+            Form form0 = null; // the thread must not touch Ui's fields before this constructor ends
             var thread = new Thread(() =>
             {
-                host = new Form();
-                var handle = host.Handle;
+                form0 = new Form();
+                var handle = form0.Handle;
                 var closer = new System.Windows.Forms.Timer { Interval = 100 };
                 closer.Tick += (s, e) =>
                 {
@@ -46,6 +47,7 @@ namespace Client.Tests
             thread.IsBackground = true;
             thread.Start();
             ready.WaitOne();
+            host = form0;
         }
 
         public static void Run(Action action)

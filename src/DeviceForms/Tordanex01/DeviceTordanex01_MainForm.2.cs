@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
-using Client.DataBase;
-using Client.ClassTabs;
 
 namespace Client.DeviceForms.Tordanex01
 {

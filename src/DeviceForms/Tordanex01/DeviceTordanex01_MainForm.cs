@@ -270,10 +270,11 @@ namespace Client.DeviceForms.Tordanex01
             {
                 // Clone detaches the copy from the view, so the snapshot keeps the design-time
                 // rows and captions even after the live items are overwritten with loaded
-                // readings. A cloned item carries no group, which is why the group is recorded
-                // separately.
+                // readings. Mono's Clone drops the group (.NET keeps it), so it is set back on the
+                // copy, which Copy_collums_from_original reads.
                 Tordanex01_Tekysh_pokaz_COPY[h] = (ListViewItem)Tordanex01_Tekysh_pokazView.Items[h].Clone();
                 Tordanex01_Tekysh_pokaz_GROUP[h] = Tordanex01_Tekysh_pokazView.Items[h].Group;
+                Tordanex01_Tekysh_pokaz_COPY[h].Group = Tordanex01_Tekysh_pokaz_GROUP[h];
             }
 
             Tordanex01_Summ_COPY = new ListViewItem[Tordanex01_SummView.Items.Count];
@@ -284,6 +285,7 @@ namespace Client.DeviceForms.Tordanex01
             for (int i = 0; i < Tordanex01_SummView.Items.Count; i++)
             {
                 Tordanex01_Summ_COPY[i] = (ListViewItem)Tordanex01_SummView.Items[i].Clone();
+                Tordanex01_Summ_COPY[i].Group = Tordanex01_SummView.Items[i].Group;
             }
             for (int i = 0; i < Tordanex01_SummView.Groups.Count; i++)
             {
@@ -295,6 +297,7 @@ namespace Client.DeviceForms.Tordanex01
             for (int i = 0; i < Tordanex01_Sredne_chasovue_View.Items.Count; i++)
             {
                 Tordanex01_Sredne_chasovue_COPY[i] = (ListViewItem)Tordanex01_Sredne_chasovue_View.Items[i].Clone();
+                Tordanex01_Sredne_chasovue_COPY[i].Group = Tordanex01_Sredne_chasovue_View.Items[i].Group;
             }
             for (int i = 0; i < Tordanex01_Sredne_chasovue_View.Groups.Count; i++)
             {
@@ -306,6 +309,7 @@ namespace Client.DeviceForms.Tordanex01
             for (int i = 0; i < Tordanex01_SytochnueView.Items.Count; i++)
             {
                 Tordanex01_Sytochnue_COPY[i] = (ListViewItem)Tordanex01_SytochnueView.Items[i].Clone();
+                Tordanex01_Sytochnue_COPY[i].Group = Tordanex01_SytochnueView.Items[i].Group;
             }
             for (int i = 0; i < Tordanex01_SytochnueView.Groups.Count; i++)
             {
@@ -317,6 +321,7 @@ namespace Client.DeviceForms.Tordanex01
             for (int i = 0; i < Tordanex01_MesyachnueView.Items.Count; i++)
             {
                 Tordanex01_Mesyachnue_COPY[i] = (ListViewItem)Tordanex01_MesyachnueView.Items[i].Clone();
+                Tordanex01_Mesyachnue_COPY[i].Group = Tordanex01_MesyachnueView.Items[i].Group;
             }
             for (int i = 0; i < Tordanex01_MesyachnueView.Groups.Count; i++)
             {

@@ -99,6 +99,46 @@ namespace Client.DeviceForms.Tordanex03
             }
         }
 
+        // вывод подсистем учета ТЭ; их имена - в выбор подсистемы журнала
+        public unsafe void AlgoritmsLoadAllPodsystemsTY()
+        {
+            ComboBox PodSystemComboBox = Program.DeviceTordanex03Form.MagazinForm.PodSystemComboBox;
+            AlgoritmsListView.BeginUpdate();
+            AlgoritmsListView.Items.Clear();
+            PodSystemComboBox.Items.Clear();
+            for (int i = 0; i < Program.DeviceTordanex03Form.PodSystemaYchetaTY.Length; i++)
+            {
+                Structures.PodSystemaYchetaTY PS = Program.DeviceTordanex03Form.PodSystemaYchetaTY[i];
+                // имя - до 9 символов, остаток блока заполнен нулями
+                string Name = (i + 1) + ". " + new string(&PS.NamePodSystem.FixedElementField, 0, Structures.NamePodSystem_Len).Split('\0')[0];
+                PodSystemComboBox.Items.Add(Name);
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "Подсистема " + Name }));
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "    Переменные t и P: " + GetRange(PS.FirstUsedTemperaturaDavleniePeremen, PS.CountDeltaTemperaturaDavleniePeremen) }));
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "    Каналы: " + GetRange(PS.FirstUsedNumberChenal, PS.CountChenals) }));
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "    Переменные массы: " + GetRange(PS.FirstUsedDeltaMassaPeremen, PS.CountDeltaMassaPeremen) }));
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "    Переменные Q: " + GetRange(PS.FirstUsedQperemen, PS.CountQperemen) }));
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "    Алгоритм Q: " + GetBytes(&PS.AlgoritmQ.FixedElementField, 5) }));
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "    Алгоритм массы: " + GetBytes(&PS.AlgoritmMassa.FixedElementField, 5) }));
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "    Температура окружающей среды: " + (PS.UseTemperatOkrSredu != 0 ? "используется" : "не используется") }));
+                AlgoritmsListView.Items.Add(new ListViewItem(new string[] { "", "    Температура и давление холодной воды: " + (PS.UseTemperatAndDavlenColdWater != 0 ? "используются" : "не используются") }));
+            }
+            AlgoritmsListView.EndUpdate();
+        }
+
+        // номера переменных с First (от 0) в количестве Count, для вывода с 1
+        private string GetRange(byte First, byte Count)
+        {
+            return Count == 0 ? "нет" : (First + 1) + " - " + (First + Count);
+        }
+
+        // коды блока байт через пробел
+        private unsafe string GetBytes(byte* Bytes, int Lenght)
+        {
+            string Result = "";
+            for (int i = 0; i < Lenght; i++) Result += Bytes[i] + " ";
+            return Result.Trim();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

@@ -72,6 +72,39 @@ namespace Client.DeviceForms.Tordanex03
             }
         }
 
+        // вывод датчиков температуры, давления и расхода из loadTable
+        public unsafe void ShowDatchiki()
+        {
+            Structures.LoadTable LT = Program.DeviceTordanex03Form.loadTable; // локальная копия, адреса полей не сдвигаются
+            for (int i = 0; i < 9; i++) // t1..t8, tокр
+            {
+                string[] Row = { "Не используется", "---", "---", "---", "---", "---" };
+                if ((&LT.switch_temperatura.FixedElementField)[i] == 1)
+                    Row = new string[] { "Автоматически", GET_type_datch_temp_from_num((&LT.type_datchikov_temperatur.FixedElementField)[i]), GET_nominSoprotiv_datch_temp_from_num((&LT.Ro_datchikov_temperatur.FixedElementField)[i]),
+                        "---", (&LT.temperatura_MinValue.FixedElementField)[i] + "", (&LT.temperatura_MaxValue.FixedElementField)[i] + "" };
+                if ((&LT.switch_temperatura.FixedElementField)[i] == 2) // заданных вручную значений 8, у tокр его нет
+                    Row = new string[] { "Задан вручную", "---", "---", i < 8 ? (&LT.temperatura_value.FixedElementField)[i] + "" : "---", "---", "---" };
+                for (int j = 0; j < 6; j++) Datch_Temperatyra_View.Items[i].SubItems[2 + j].Text = Row[j];
+            }
+            for (int i = 0; i < 8; i++) // P1..P8
+            {
+                string[] Row = { "Не используется", "---", "---", "---", "---", "---" };
+                if ((&LT.switch_davlenie.FixedElementField)[i] == 1)
+                    Row = new string[] { "Автоматически", (&LT.davlenie_P_max.FixedElementField)[i] + "", (&LT.davlenie_Io.FixedElementField)[i] + "", (&LT.davlenie_Imax.FixedElementField)[i] + "",
+                        "---", (&LT.davlenie_value_ON_NS.FixedElementField)[i] + "" };
+                if ((&LT.switch_davlenie.FixedElementField)[i] == 2)
+                    Row = new string[] { "Задан вручную", "---", "---", "---", (&LT.davlenie_value.FixedElementField)[i] + "", "---" };
+                for (int j = 0; j < 6; j++) Datch_Davleniya_View.Items[i].SubItems[2 + j].Text = Row[j];
+            }
+            for (int i = 0; i < 8; i++) // V1..V8
+            {
+                string[] Row = { "Не используется", "---", "---", "---", "---" };
+                if ((&LT.switch_volume.FixedElementField)[i] != 0)
+                    Row = new string[] { "Подключен", (&LT.rasxod_Bimpulsa.FixedElementField)[i] + "", (&LT.rasxod_MinValue.FixedElementField)[i] + "", (&LT.rasxod_PerValue.FixedElementField)[i] + "", (&LT.rasxod_MaxValue.FixedElementField)[i] + "" };
+                for (int j = 0; j < 5; j++) Datch_Rasxoda_View.Items[i].SubItems[2 + j].Text = Row[j];
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
