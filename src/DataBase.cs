@@ -40,6 +40,14 @@ namespace Client
         public MySqlConnection Tordanex01DBConnection; // для подключения к Tordanex0_1
         public SqlConnection Tordanex03DBConnection; // для подключения к Tordanex03 (utf8)
 
+        // MariaDB 10.6+ называет utf8 "utf8mb3" (SHOW WARNINGS и др.), MySql.Data 6.9 такого имени не знает: то же, что utf8
+        static DataBase()
+        {
+            var mapping = (System.Collections.IDictionary)typeof(MySqlConnection).Assembly.GetType("MySql.Data.MySqlClient.CharSetMap")
+                .GetField("mapping", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            mapping["utf8mb3"] = mapping["utf8"];
+        }
+
         // подключение к базам MS SQL, MySQL
         public bool OpenConnection(string DBlogin, string DBPassword)
         {

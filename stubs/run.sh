@@ -19,7 +19,7 @@ if ! port_open 3306; then
     rm -rf "$run/data"
     mariadb-install-db --user=root --datadir="$run/data" >/dev/null
     mariadbd --user=root --datadir="$run/data" --socket="$sock" --port=3306 --bind-address=127.0.0.1 \
-        --sql-mode='' --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci \
+        --sql-mode='' --old-mode=UTF8_IS_UTF8MB3,NO_NULL_COLLATION_IDS --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci \
         --skip-log-bin >"$run/mariadb.log" 2>&1 &
     wait_port 3306
     for f in myBASE DBClients DBTordanex03 demo; do
@@ -47,7 +47,7 @@ fi
 
 gcc -shared -fPIC -o "$run/lib/libkernel32.so" "$top/stubs/kernel32/kernel32.c"
 
-export LANG=ru_RU.UTF-8 LC_ALL=ru_RU.UTF-8 MONO_IOMAP=all LD_LIBRARY_PATH="$run/lib${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
+export DOTNET_CLI_UI_LANGUAGE=en LANG=ru_RU.UTF-8 LC_ALL=ru_RU.UTF-8 MONO_IOMAP=all LD_LIBRARY_PATH="$run/lib${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}"
 [ $# -eq 0 ] && exit 0
 if [ -z "$DISPLAY" ]; then
     exec xvfb-run -a "$@"

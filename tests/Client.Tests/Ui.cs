@@ -81,6 +81,15 @@ namespace Client.Tests
         }
 
         /// <summary>
+        /// a click on a button of a page that is not on screen (PerformClick needs it visible)
+        /// </summary>
+        public static void Click(Control form, string button)
+        {
+            var control = form.Controls.Find(button, true)[0];
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
         /// opens the program's three databases with the account the login server hands out
         /// </summary>
         public static void OpenDatabases(string login = "demo")
