@@ -8,7 +8,7 @@ REPLACE INTO `Tordanex-01_TV__info_devices` (id, name, date, time, Last_Mod_date
 VALUES (1, 'dev_demo01', CURDATE(), CURTIME(), CURDATE() - INTERVAL 30 DAY, '12:00:00', CURDATE() - INTERVAL 60 DAY, '00:00:00', 'Аксиома-01', '010001', 'v3.7.0', 'Boot v1.2', 'A1B2', 'C3D4', 1, 1, 95, 1, 1, 60, 70, 80, 25, 150.5, 1440, 1);
 
 REPLACE INTO `Tordanex-01_TV__LoadTable_device` (id, name, date, time, switch_GSM_modul, GSM_avp_point, INF_IP, INF_port, work_function, time_integrirov, switch_temperatura_0, switch_temperatura_1, switch_davlenie_0, switch_davlenie_1, davlenie_P_max_0, davlenie_P_max_1, switch_rasxod_0, switch_rasxod_1, rasxod_Bimpulsa_0, rasxod_Bimpulsa_1, sis_count_SI, sis_count_FT, Serial_number, StartHeatdate_0, StartHeatdate_1, EndHeatdate_0, EndHeatdate_1, GSM_NumberTel, GSM_operator, INF_login, TV_login)
-VALUES (1, 'dev_demo01', CURDATE(), CURTIME(), 1, 'internet', '127.0.0.1', 5000, 1, 60, 1, 1, 1, 1, 1.6, 1.6, 1, 1, 10, 10, 1, 1, '010001', 21, 9, 21, 5, '+79000000000', 1, 'dev_demo01', 'admin');
+VALUES (1, 'dev_demo01', CURDATE(), CURTIME(), 1, 'internet', '127.0.0.1', 5000, 1, 60, 1, 1, 1, 1, 1.6, 1.6, 1, 1, 10, 10, 1, 1, '010001', 21, 9, 21, 5, '9000000000', 1, 'dev_demo01', 'admin');
 
 REPLACE INTO `Tordanex-01_TV__CONTROLKoeff_device` (id, name, date, time, davlenie_0, davlenie_1, davlenie_2, davlenie_3, volume_0, volume_1, volume_2, volume_3, entalpiya_0, entalpiya_1, entalpiya_2, entalpiya_3)
 VALUES (1, 'dev_demo01', CURDATE(), CURTIME(), 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1, 1);

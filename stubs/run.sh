@@ -37,7 +37,7 @@ fi
 port_open 1433 || { /usr/bin/python3 "$top/stubs/tds_server.py" >"$run/tds.log" 2>&1 & wait_port 1433; }
 port_open 7777 || { /usr/bin/python3 "$top/stubs/company_server.py" 7777 >"$run/company.log" 2>&1 & wait_port 7777; }
 if ! port_open 2121; then
-    mkdir -p "$run/ftp/clientftp/TordanexKS_NewClient"
+    rm -rf "$run/ftp"; mkdir -p "$run/ftp/clientftp/TordanexKS_NewClient"
     if [ -d "$top/src/bin/Debug/net48" ]; then
         cp -a "$top/src/bin/Debug/net48/." "$run/ftp/clientftp/TordanexKS_NewClient/"
     fi

@@ -28,6 +28,8 @@ namespace Client.DeviceForms.Tordanex01
         public Add_task()
         {
             InitializeComponent();
+            // закрытие окна крестиком тоже освобождает ссылку на форму
+            FormClosed += (s, e) => Program.DeviceTordanex01Form.add_task = null;
         }
         #endregion
         #region Управление формой
@@ -214,7 +216,7 @@ namespace Client.DeviceForms.Tordanex01
                 case 3: // Таймер-секунды
                     {
                         Numeric.Visible = true;
-                        Numeric.Value = 0;
+                        Numeric.Value = 1;
                         break;
                     }
                 case 4: // Микропрограммы

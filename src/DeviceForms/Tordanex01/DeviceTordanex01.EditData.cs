@@ -404,8 +404,6 @@ namespace Client.DeviceForms.Tordanex01
             new_dateTimePiker2.Format = DateTimePickerFormat.Custom;
             new_dateTimePiker2.CustomFormat = "dd MMMM";
 
-            // The array is reused for every combo in this dialog. A combo with a larger count than
-            // the items just set also picks up items left over from an earlier fill.
             string[] combobox_items = new string[20];
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
 
@@ -473,6 +471,7 @@ namespace Client.DeviceForms.Tordanex01
             //Добавляем Выпадающий список
             combobox_items[0] = "Генерация отключена";
             combobox_items[1] = "Через измерение длительности импульса";
+            combobox_items[2] = "Через изм. половины частоты часов. кварца";
 
             this.global_combo_box[4] = Program.DeviceTordanex01Form.edit_data_form.ADD_combobox(combobox_items, 3, false, List_View.Items[5].SubItems[2]);
 
@@ -661,7 +660,7 @@ namespace Client.DeviceForms.Tordanex01
             BUFFER_list[130] = Program.DeviceTordanex01Form.PRESENT_DATA.Convert_int_To_dateHex(this.global_date_time[0].Value.Month).ToString();
             BUFFER_list[131] = Program.DeviceTordanex01Form.PRESENT_DATA.Convert_int_To_dateHex(this.global_date_time[1].Value.Day).ToString();
             BUFFER_list[132] = Program.DeviceTordanex01Form.PRESENT_DATA.Convert_int_To_dateHex(this.global_date_time[1].Value.Month).ToString();
-            BUFFER_list[104] = this.global_combo_box[4].SelectedIndex.ToString();
+            BUFFER_list[105] = this.global_combo_box[4].SelectedIndex.ToString();
 
             if (test_omit == false)
             {
@@ -671,10 +670,10 @@ namespace Client.DeviceForms.Tordanex01
             {
                 MessageBox.Show("Внимание! Датчики будут перенастроены");
                 global_combo_box[0].Items.Clear();
-                global_combo_box[0].Items.Add(BUFFER_list[115]);
+                global_combo_box[0].Items.Add(BUFFER_list[119]);
                 global_combo_box[0].SelectedIndex = 0;
                 global_combo_box[1].Items.Clear();
-                global_combo_box[1].Items.Add(BUFFER_list[116]);
+                global_combo_box[1].Items.Add(BUFFER_list[120]);
                 global_combo_box[1].SelectedIndex = 0;
                 SI_FT_Click_OK(null, null);
             }
@@ -791,7 +790,7 @@ namespace Client.DeviceForms.Tordanex01
                 BUFFER_list[64 + i] = "1";
             }
             BUFFER_list[126] = "1";
-            for (i = 0; i < 5; i++)
+            for (i = 0; i < 4; i++)
             {
                 BUFFER_list[107 + i] = "1";
             }
@@ -1863,7 +1862,7 @@ namespace Client.DeviceForms.Tordanex01
                 BUFFER_list[101] = this.global_text_box[2].Text;
                 if (BUFFER_list[133] == "1")
                 {
-                    BUFFER_list[87] = this.global_text_box[0].Text;
+                    BUFFER_list[21] = this.global_text_box[0].Text;
                 }
             }
             SaveAndLoadLOADTABLE(BUFFER_list);
@@ -2019,8 +2018,8 @@ namespace Client.DeviceForms.Tordanex01
                     if (global_text_box[3].Text == "---")
                         this.global_text_box[3].Text = "";
                 }
-                // For row 3 the fallback is also locked when index 123 equals "1".
-                if (Program.DeviceTordanex01Form.Datch_Temperatyra_View.SelectedItems[0].Index == 3 && BUFFER_list[123] == "1")
+                // For row 3 the fallback is also locked when index 127 equals "1".
+                if (Program.DeviceTordanex01Form.Datch_Temperatyra_View.SelectedItems[0].Index == 3 && BUFFER_list[127] == "1")
                 {
                     if (BUFFER_list[133] == "1")
                     {
@@ -2311,9 +2310,9 @@ namespace Client.DeviceForms.Tordanex01
                             this.global_text_box[4].Text = "";
                     }
                 }
-                // For row 3 the fallback is locked when index 122 equals "1". The try covers the
+                // For row 3 the fallback is locked when index 126 equals "1". The try covers the
                 // case where the fallback box was never created.
-                if (Program.DeviceTordanex01Form.Datch_Davleniya_View.SelectedItems[0].Index == 3 && BUFFER_list[122] == "1")
+                if (Program.DeviceTordanex01Form.Datch_Davleniya_View.SelectedItems[0].Index == 3 && BUFFER_list[126] == "1")
                 {
                     try
                     {
@@ -2633,8 +2632,7 @@ namespace Client.DeviceForms.Tordanex01
                 for (int i = 0; i < 4; i++) SQL += "Ro_datchikov_temperatur_" + i + " = '" + BUFFER_list[i + 26] + "',";
 
                 // 64–67 pressure switches, 68–71 Pmax, 72–75 Io, 76–79 Imax, 80–83 manual
-                // pressures, 84–87 fallback pressures (87 is also written by the ambient-sensor
-                // dialog).
+                // pressures, 84–87 fallback pressures.
                 for (int i = 0; i < 4; i++) SQL += "switch_davlenie_" + i + " = '" + BUFFER_list[i + 64] + "',";
                 for (int i = 0; i < 4; i++) SQL += "davlenie_P_max_" + i + " = '" + BUFFER_list[i + 68].Replace(',', '.') + "',";
                 for (int i = 0; i < 4; i++) SQL += "davlenie_Io_" + i + " = '" + BUFFER_list[i + 72].Replace(',', '.') + "',";

@@ -393,9 +393,9 @@ namespace Client.DeviceForms.Tordanex01
                             Datch_Davleniya_View.Items[i].SubItems[4].Text = BUFFER_list[72 + i];
                             Datch_Davleniya_View.Items[i].SubItems[5].Text = BUFFER_list[76 + i];
                             Datch_Davleniya_View.Items[i].SubItems[6].Text = "---";
-                            // For P4, "1" in BUFFER_list[122] replaces its НС value with a
+                            // For P4, "1" in BUFFER_list[126] (Px = P4) replaces its НС value with a
                             // reference to Px.
-                            if (i == 3) Datch_Davleniya_View.Items[i].SubItems[7].Text = BUFFER_list[122] == "1" ? "в соотв. с Px" : BUFFER_list[84 + i];
+                            if (i == 3) Datch_Davleniya_View.Items[i].SubItems[7].Text = BUFFER_list[126] == "1" ? "в соотв. с Px" : BUFFER_list[84 + i];
                             else Datch_Davleniya_View.Items[i].SubItems[7].Text = BUFFER_list[84 + i];
                             break;
                         }

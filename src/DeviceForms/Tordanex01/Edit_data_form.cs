@@ -82,6 +82,8 @@ namespace Client.DeviceForms.Tordanex01
             this.Top_TextBox_and_ComboBox = 20;
 
             InitializeComponent();
+            // закрытие окна крестиком тоже освобождает ссылку на форму
+            FormClosed += (s, e) => { if (Program.DeviceTordanex01Form.edit_data_form == this) Program.DeviceTordanex01Form.edit_data_form = null; };
         }
         //закрытие формы
         void button1_ON_Click(object sender, EventArgs e)
