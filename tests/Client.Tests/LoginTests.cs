@@ -56,6 +56,7 @@ namespace Client.Tests
                 Program.loaderForm.Show();
                 Program.loaderForm.LoginBox.Text = "demo";
                 Program.loaderForm.PasswordBox.Text = "demo123";
+                Program.newMainForm.StatusLabel.Text = "";
                 Program.loaderForm.ConnectToServer();
             });
             Assert.True(Ui.WaitFor(() => Program.newMainForm.StatusLabel.Text == "Информация загружена"));

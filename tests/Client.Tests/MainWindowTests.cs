@@ -32,6 +32,12 @@ namespace Client.Tests
             return node;
         }
 
+        // выбор узла пользователем (AfterSelect), и когда дерево не на экране
+        static void Select(TreeView tree, TreeNode node)
+        {
+            typeof(TreeView).GetMethod("OnAfterSelect", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(tree, new object[] { new TreeViewEventArgs(node, TreeViewAction.ByMouse) });
+        }
+
         [Fact]
         public void TreesShowTheGroupsDevicesAndOpenStreetAndHouseLists()
         {
@@ -49,13 +55,13 @@ namespace Client.Tests
                 Assert.NotNull(Find(Program.newMainForm.DeviceOnServiceTreeView, "Челябинск", street, "дом 7", dev03));
                 Assert.Null(Find(Program.newMainForm.DeviceOnServiceTreeView, "Челябинск", street, "дом 9"));
 
-                all.SelectedNode = Find(all, "Челябинск", street);
+                Select(all, Find(all, "Челябинск", street));
                 var streetRow = Program.newMainForm.streetForm.ListDevicesOnStreetView.Items.Cast<ListViewItem>().Single();
                 Assert.Equal(dev03, streetRow.SubItems[1].Text);
                 Assert.Equal("На обслуживании", streetRow.SubItems[5].Text);
                 Assert.Equal(0, Program.newMainForm.DevicePageTabControl.SelectedIndex);
 
-                all.SelectedNode = Find(all, "Челябинск", street, "дом 7");
+                Select(all, Find(all, "Челябинск", street, "дом 7"));
                 Assert.Equal(dev03, Program.newMainForm.houseForm.ListDevicesOnHouseView.Items.Cast<ListViewItem>().Single().SubItems[1].Text);
                 Assert.Equal("Челябинск, " + street + ", дом 7", Program.newMainForm.LabelOnSelectedLink.Text);
                 Assert.True(all.Enabled);

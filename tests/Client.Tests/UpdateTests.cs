@@ -13,7 +13,7 @@ namespace Client.Tests
     /// </summary>
     public class UpdateTests : IDisposable
     {
-        const int Port = 2122;
+        readonly int Port;
         readonly string root = Path.Combine(Path.GetTempPath(), "update-test-" + Guid.NewGuid().ToString("N"));
         readonly string serverFolder, local;
         readonly Process ftp;
@@ -24,6 +24,10 @@ namespace Client.Tests
             local = Path.Combine(root, "local") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(serverFolder);
             Directory.CreateDirectory(local);
+            var free = new TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            Port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
             string script = Path.GetFullPath(Path.Combine(SourceFolder(), "../../stubs/ftp_server.py"));
             ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", "\"" + script + "\" \"" + Path.Combine(root, "server") + "\" " + Port + " testftp testpw") { UseShellExecute = false });
             for (int i = 0; i < 100; i++)

@@ -385,6 +385,8 @@ namespace Client.DeviceForms.Tordanex01
             // The provisional caption set earlier is replaced with the address plus the seal text.
             // Null columns are concatenated as empty strings.
             Program.newMainForm.LabelOnSelectedLink.Text = DeviceInfo[0]["city"] + " " + DeviceInfo[0]["street"] + ", дом " + DeviceInfo[0]["housenumber"] + " " + DeviceInfo[0]["description"] + ": Тепловычислитель Аксиома-01 " + DeviceName + OplombirovanStr;
+            // замечание по прибору: показывается, чтобы кнопка сохранения не затирала его пустым полем
+            Tordanex01StatusOfDeviceLabel.Text = DeviceInfo[0]["status_description"] + "";
             await LoadData(DeviceName);
             Program.newMainForm.DeviceLoadBox.Visible = false;
             Program.newMainForm.StatusLabel.Text = "Информация загружена";
