@@ -34,7 +34,7 @@ namespace Client
 
         public bool Connect(string IP, int Port)
         {
-            context = SynchronizationContext.Current ?? new SynchronizationContext();
+            context = SynchronizationContext.Current;
             try
             {
                 client = new TcpClient();

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 using Client.DeviceForms;
 using Client.DeviceForms.Karat;
+using Client.DeviceForms.Tordanex03;
 
 namespace Client.MainForms
 {
@@ -20,22 +21,13 @@ namespace Client.MainForms
         public MainForm()
         {
             InitializeComponent();
-            AddFromToPage(statisticForm, StatisticPage);
-            AddFromToPage(Program.NSForm, NSPage);
-            AddFromToPage(streetForm, DevicePageTabControl.TabPages[0]);
-            AddFromToPage(houseForm, DevicePageTabControl.TabPages[1]);
-            AddFromToPage(Program.DeviceTordanex01Form, DevicePageTabControl.TabPages[2]);
-            AddFromToPage(KaratForm, DevicePageTabControl.TabPages[3]);
-            AddFromToPage(Program.DeviceTordanex03Form, DevicePageTabControl.TabPages[4]);
-        }
-
-        private void AddFromToPage(Form FR, TabPage TP)
-        {
-            FR.TopLevel = false;
-            FR.Visible = true;
-            FR.FormBorderStyle = FormBorderStyle.None;
-            FR.Dock = DockStyle.Fill;
-            TP.Controls.Add(FR);
+            DeviceTordanex03_MainForm.AddFromToPage(statisticForm, StatisticPage);
+            DeviceTordanex03_MainForm.AddFromToPage(Program.NSForm, NSPage);
+            DeviceTordanex03_MainForm.AddFromToPage(streetForm, DevicePageTabControl.TabPages[0]);
+            DeviceTordanex03_MainForm.AddFromToPage(houseForm, DevicePageTabControl.TabPages[1]);
+            DeviceTordanex03_MainForm.AddFromToPage(Program.DeviceTordanex01Form, DevicePageTabControl.TabPages[2]);
+            DeviceTordanex03_MainForm.AddFromToPage(KaratForm, DevicePageTabControl.TabPages[3]);
+            DeviceTordanex03_MainForm.AddFromToPage(Program.DeviceTordanex03Form, DevicePageTabControl.TabPages[4]);
         }
 
         // чтение строк запроса с параметром @groupNum (группа клиента)

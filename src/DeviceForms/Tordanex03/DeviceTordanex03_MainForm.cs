@@ -51,7 +51,7 @@ namespace Client.DeviceForms.Tordanex03
             AddFromToPage(DatchikiForm, DatchikiTabPage);
         }
 
-        private void AddFromToPage(Form FR,TabPage TP)
+        public static void AddFromToPage(Form FR,TabPage TP)
         {
             // A form must stop being top-level before it can be added to another control's
             // Controls, or WinForms throws.
