@@ -98,7 +98,7 @@ namespace Client.Tests
         {
             string dev = Unique("ns_"), bad = Unique("bad_"), silent = Unique("sil_");
             Ui.Sql("myBASE", "INSERT INTO `Tordanex-01_TV__logins_devices` (name, groupNum, city, street, housenumber, status) VALUES (@p0, 1, 'Челябинск', 'Труда', '1', 1), (@p1, 1, 'Челябинск', 'Труда', '2', 1), (@p2, 1, 'Челябинск', 'Труда', '3', 1)", dev, bad, silent);
-            Ui.Sql("myBASE", "INSERT INTO `Tordanex-01_TV__info_devices` (name, date, time, ID_ITERF_serial_number, work_function) VALUES (@p0, CURDATE(), CURTIME(), 'v3.7.1', 1), (@p1, CURDATE() - INTERVAL 3 DAY, '10:00:00', 'v3.7.1', 1)", dev, silent);
+            Ui.Sql("myBASE", "INSERT INTO `Tordanex-01_TV__info_devices` (name, date, time, ID_ITERF_serial_number, work_function) VALUES (@p0, CURDATE(), CURTIME(), 'v3.6.2', 1), (@p1, CURDATE() - INTERVAL 3 DAY, '10:00:00', 'v3.7.1', 1)", dev, silent);
             Ui.Sql("myBASE", "INSERT INTO `Tordanex-01_TV__Param_Sytochnue` (name, date, time, NS_temperatura, switch_time) VALUES (@p0, CURDATE(), '00:00:00', 32, 0)", dev);
             Ui.Sql("myBASE", "INSERT INTO `Tordanex-01_TV__error_devices` (name, date) VALUES (@p0, CURDATE())", bad);
             Load();

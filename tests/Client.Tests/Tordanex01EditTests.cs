@@ -19,14 +19,7 @@ namespace Client.Tests
         {
             string name = "t01e_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             Tordanex01Tests.InsertDevice(name, false);
-            Ui.OpenDatabases();
-            Ui.Run(async () =>
-            {
-                Program.InfoClient.groupNum = 1;
-                Program.InfoClient.levelRight = 1;
-                Program.newMainForm.Show();
-                await Form.OpenDevice(name);
-            });
+            Tordanex01Tests.Open(name);
             return name;
         }
 

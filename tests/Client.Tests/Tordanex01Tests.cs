@@ -12,7 +12,7 @@ namespace Client.Tests
 
         static string NewName() => "t01_" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        static void Open(string name)
+        internal static void Open(string name)
         {
             Ui.OpenDatabases();
             Ui.Run(async () =>
