@@ -36,14 +36,11 @@ fi
 
 port_open 1433 || { /usr/bin/python3 "$top/stubs/tds_server.py" >"$run/tds.log" 2>&1 & wait_port 1433; }
 port_open 7777 || { /usr/bin/python3 "$top/stubs/company_server.py" 7777 >"$run/company.log" 2>&1 & wait_port 7777; }
-if ! port_open 2121; then
-    rm -rf "$run/ftp"; mkdir -p "$run/ftp/clientftp/TordanexKS_NewClient"
-    if [ -d "$top/src/bin/Debug/net48" ]; then
-        cp -a "$top/src/bin/Debug/net48/." "$run/ftp/clientftp/TordanexKS_NewClient/"
-    fi
-    /usr/bin/python3 "$top/stubs/ftp_server.py" "$run/ftp" >"$run/ftp.log" 2>&1 &
-    wait_port 2121
+rm -rf "$run/ftp"; mkdir -p "$run/ftp/clientftp/TordanexKS_NewClient"
+if [ -d "$top/src/bin/Debug/net48" ]; then
+    cp -a "$top/src/bin/Debug/net48/." "$run/ftp/clientftp/TordanexKS_NewClient/"
 fi
+port_open 2121 || { /usr/bin/python3 "$top/stubs/ftp_server.py" "$run/ftp" >"$run/ftp.log" 2>&1 & wait_port 2121; }
 
 gcc -shared -fPIC -o "$run/lib/libkernel32.so" "$top/stubs/kernel32/kernel32.c"
 
