@@ -30,13 +30,9 @@ namespace Client.MainForms
             DeviceTordanex03_MainForm.AddFromToPage(Program.DeviceTordanex03Form, DevicePageTabControl.TabPages[4]);
         }
 
-        // чтение строк запроса с параметром @groupNum (группа клиента)
-        private List<Dictionary<string, object>> ReadGroupRows(DbCommand command)
+        // чтение строк запроса
+        private List<Dictionary<string, object>> ReadRows(DbCommand command)
         {
-            DbParameter groupNum = command.CreateParameter();
-            groupNum.ParameterName = "@groupNum";
-            groupNum.Value = Program.InfoClient.groupNum;
-            command.Parameters.Add(groupNum);
             List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
             using (DbDataReader reader = command.ExecuteReader())
             {
@@ -58,7 +54,7 @@ namespace Client.MainForms
         {
             SqlCommand command = new SqlCommand("SELECT TOP 1 datetime, Temperatura, AtmPressure, Humidity, SpeedWind FROM cl_weather WHERE city = @city ORDER BY datetime DESC", Program.DBase.СlientsDBConnection);
             command.Parameters.AddWithValue("@city", city);
-            return ReadGroupRows(command);
+            return ReadRows(command);
         }
 
         /// <summary>
@@ -70,8 +66,13 @@ namespace Client.MainForms
             ServerList.Items[1] = "Соединение установлено";
             StatusLabel.Text = "Идет загрузка данных ...";
 
-            List<Dictionary<string, object>> Devices03 = ReadGroupRows(new SqlCommand(string.Format(DevicesQuery, "sys_logins"), Program.DBase.Tordanex03DBConnection));
-            List<Dictionary<string, object>> Devices01 = ReadGroupRows(new MySqlCommand(string.Format(DevicesQuery, "`Tordanex-01_TV__logins_devices`"), Program.DBase.Tordanex01DBConnection));
+            // приборы группы клиента: Аксиома-03 (MS SQL) и Аксиома-01 (MySQL)
+            SqlCommand Devices03Command = new SqlCommand(string.Format(DevicesQuery, "sys_logins"), Program.DBase.Tordanex03DBConnection);
+            Devices03Command.Parameters.AddWithValue("@groupNum", Program.InfoClient.groupNum);
+            MySqlCommand Devices01Command = new MySqlCommand(string.Format(DevicesQuery, "`Tordanex-01_TV__logins_devices`"), Program.DBase.Tordanex01DBConnection);
+            Devices01Command.Parameters.AddWithValue("@groupNum", Program.InfoClient.groupNum);
+            List<Dictionary<string, object>> Devices03 = ReadRows(Devices03Command);
+            List<Dictionary<string, object>> Devices01 = ReadRows(Devices01Command);
             FillDeviceTree(AllDeviceTreeView, Devices01, Devices03, false);
             FillDeviceTree(DeviceOnServiceTreeView, Devices01, Devices03, true);
 
