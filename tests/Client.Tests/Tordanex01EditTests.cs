@@ -41,19 +41,6 @@ namespace Client.Tests
         static T[] Fields<T>() where T : Control =>
             Ui.Get(() => Find<GroupBox>(Form.edit_data_form, "Group_Box").Controls.OfType<T>().OrderBy(c => c.Top).ToArray());
 
-        static string Row(string sql, params object[] values)
-        {
-            using (var connection = new MySqlConnection(Ui.Db + "myBASE"))
-            {
-                connection.Open();
-                var command = new MySqlCommand(sql, connection);
-                for (int i = 0; i < values.Length; i++)
-                    command.Parameters.AddWithValue("@p" + i, values[i]);
-                using (var reader = command.ExecuteReader())
-                    return reader.Read() ? string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i), CultureInfo.InvariantCulture))) : null;
-            }
-        }
-
         [Fact]
         public void TasksOfEachKindAreAddedAsWaitingAndAWaitingOneIsDeleted()
         {
@@ -78,12 +65,12 @@ namespace Client.Tests
             }
             Assert.Equal(new[] { "Ожидание|", "Ожидание|06-05-2021 07:08:00", "Ожидание|5", "Ожидание|v3.7", "Ожидание|Boot v1.2", "Ожидание|№ 2" },
                 Ui.Get(() => Form.TaskView.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "|" + i.SubItems[3].Text).ToArray()));
-            Assert.Equal("6|2", Row("SELECT COUNT(*), MIN(state) FROM `Tordanex-01_TV__Task_List` WHERE name = @p0", name));
+            Assert.Equal("6|2", Ui.Sql("myBASE", "SELECT COUNT(*), MIN(state) FROM `Tordanex-01_TV__Task_List` WHERE name = @p0", name));
 
             Ui.Run(() => Form.TaskView.Items[2].Selected = true);
             Click("Del_New_Task");
             Assert.True(Ui.WaitFor(() => Form.TaskView.Items.Count == 5));
-            Assert.Null(Row("SELECT id FROM `Tordanex-01_TV__Task_List` WHERE name = @p0 AND task_id = 3", name));
+            Assert.Null(Ui.Sql("myBASE", "SELECT id FROM `Tordanex-01_TV__Task_List` WHERE name = @p0 AND task_id = 3", name));
         }
 
         [Fact]
@@ -100,8 +87,8 @@ namespace Client.Tests
             });
             Assert.True(Ui.WaitFor(() => Form.Option_TV_View.Items[5].SubItems[2].Text == "Через изм. половины частоты часов. кварца"));
             Assert.Equal("Поверка", Ui.Get(() => Form.Option_TV_View.Items[0].SubItems[2].Text));
-            Assert.Equal("2|2", Row("SELECT work_function, Calibrovka_SetType_of_frequency FROM `Tordanex-01_TV__Set_LoadTable_device` WHERE name = @p0", name));
-            Assert.Equal("2", Row("SELECT state FROM `Tordanex-01_TV__Task_List` WHERE name = @p0 AND task_id = 7", name));
+            Assert.Equal("2|2", Ui.Sql("myBASE", "SELECT work_function, Calibrovka_SetType_of_frequency FROM `Tordanex-01_TV__Set_LoadTable_device` WHERE name = @p0", name));
+            Assert.Equal("2", Ui.Sql("myBASE", "SELECT state FROM `Tordanex-01_TV__Task_List` WHERE name = @p0 AND task_id = 7", name));
         }
 
         [Fact]
@@ -115,8 +102,8 @@ namespace Client.Tests
                 Find<Button>(Form.edit_data_form, "Save_but").PerformClick();
             });
             Assert.True(Ui.WaitFor(() => Form.ControlKoef_Temperatyra_View.Items[1].SubItems[2].Text == "1,5"));
-            Assert.Equal("0.5|1.5", Row("SELECT temperatura_0, temperatura_1 FROM `Tordanex-01_TV__Set_CONTROLKoeff_device` WHERE name = @p0", name));
-            Assert.Equal("2", Row("SELECT state FROM `Tordanex-01_TV__Task_List` WHERE name = @p0 AND task_id = 9", name));
+            Assert.Equal("0.5|1.5", Ui.Sql("myBASE", "SELECT temperatura_0, temperatura_1 FROM `Tordanex-01_TV__Set_CONTROLKoeff_device` WHERE name = @p0", name));
+            Assert.Equal("2", Ui.Sql("myBASE", "SELECT state FROM `Tordanex-01_TV__Task_List` WHERE name = @p0 AND task_id = 9", name));
         }
 
         [Fact]
@@ -145,8 +132,8 @@ namespace Client.Tests
                 Assert.True(Ui.Get(() => Form.edit_data_form == dialog && dialog.Visible), button);
                 Ui.Run(() => Find<Button>(dialog, "Cancel_but").PerformClick());
             }
-            Assert.Null(Row("SELECT id FROM `Tordanex-01_TV__Set_LoadTable_device` WHERE name = @p0", name));
-            Assert.Null(Row("SELECT id FROM `Tordanex-01_TV__Task_List` WHERE name = @p0", name));
+            Assert.Null(Ui.Sql("myBASE", "SELECT id FROM `Tordanex-01_TV__Set_LoadTable_device` WHERE name = @p0", name));
+            Assert.Null(Ui.Sql("myBASE", "SELECT id FROM `Tordanex-01_TV__Task_List` WHERE name = @p0", name));
         }
 
         [Fact]

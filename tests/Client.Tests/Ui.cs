@@ -102,9 +102,10 @@ namespace Client.Tests
         }
 
         /// <summary>
-        /// runs statements with values as parameters (@p0, @p1, ...) on a MariaDB database
+        /// runs statements with values as parameters (@p0, @p1, ...) on a MariaDB database;
+        /// returns the first row's values joined by "|" (invariant culture), null when there is none
         /// </summary>
-        public static void Sql(string database, string sql, params object[] values)
+        public static string Sql(string database, string sql, params object[] values)
         {
             using (var connection = new MySqlConnection(Db + database))
             {
@@ -112,7 +113,8 @@ namespace Client.Tests
                 var command = new MySqlCommand(sql, connection);
                 for (int i = 0; i < values.Length; i++)
                     command.Parameters.AddWithValue("@p" + i, values[i]);
-                command.ExecuteNonQuery();
+                using (var reader = command.ExecuteReader())
+                    return reader.Read() ? string.Join("|", Enumerable.Range(0, reader.FieldCount).Select(i => Convert.ToString(reader.GetValue(i), System.Globalization.CultureInfo.InvariantCulture))) : null;
             }
         }
     }
