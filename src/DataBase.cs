@@ -331,11 +331,12 @@ namespace Client
         public List<Dictionary<string, object>> GetDataFromTordanexO3(string SQL)
         {
             List<Dictionary<string, object>> ListData = new List<Dictionary<string, object>>(); // данные из БД
+            SqlDataReader dataReader = null;
             try
             {
                 SqlCommand Tordanex03DBCommand = new SqlCommand(SQL, Tordanex03DBConnection);
 
-                SqlDataReader dataReader = Tordanex03DBCommand.ExecuteReader();
+                dataReader = Tordanex03DBCommand.ExecuteReader();
                 while (dataReader.Read())
                 {
                     Dictionary<string, object> temp = new Dictionary<string, object>(); // строка из БД с параметрбами
@@ -358,6 +359,7 @@ namespace Client
             }
             catch
             {
+                dataReader?.Close(); // открытый reader занял бы общее соединение
                 return null;
             }
 
@@ -372,26 +374,32 @@ namespace Client
             string SQL = "SELECT * FROM " + TableName + " ORDER BY id DESC";
             SqlCommand cmd = new SqlCommand(SQL, myConnection);
             SqlDataReader reader = cmd.ExecuteReader();
-            if (reader.Read()) // чтение информации для подстановки в массив
+            try // reader закрывается и при ошибке, иначе он занимает общее соединение
             {
-                for (int i = 0; i < mydatastructFieldInfo.Count(); i++) // перебор полей для вывода в БД
+                if (reader.Read()) // чтение информации для подстановки в массив
                 {
-                    Type fieldType = mydatastructFieldInfo[i].FieldType; // вывод типа переменной
-                    switch (fieldType.Name) // выполнение разных операций в завимости от типа
+                    for (int i = 0; i < mydatastructFieldInfo.Count(); i++) // перебор полей для вывода в БД
                     {
-                        case "Byte[]":
-                            byte[] ByteArray = (byte[])reader[mydatastructFieldInfo[i].Name];
-                            mydatastructFieldInfo[i].SetValue(structura, ByteArray);
-                            break;
-                        case "datetime":
-                            DateTime DT = (DateTime)reader[mydatastructFieldInfo[i].Name];
-                            datetime myDT = ConvertDateTimeToDTStruct(DT);
-                            mydatastructFieldInfo[i].SetValue(structura, myDT);
-                            break;
+                        Type fieldType = mydatastructFieldInfo[i].FieldType; // вывод типа переменной
+                        switch (fieldType.Name) // выполнение разных операций в завимости от типа
+                        {
+                            case "Byte[]":
+                                byte[] ByteArray = (byte[])reader[mydatastructFieldInfo[i].Name];
+                                mydatastructFieldInfo[i].SetValue(structura, ByteArray);
+                                break;
+                            case "datetime":
+                                DateTime DT = (DateTime)reader[mydatastructFieldInfo[i].Name];
+                                datetime myDT = ConvertDateTimeToDTStruct(DT);
+                                mydatastructFieldInfo[i].SetValue(structura, myDT);
+                                break;
+                        }
                     }
                 }
             }
-            reader.Close();
+            finally
+            {
+                reader.Close();
+            }
 
             return structura;
         }
@@ -417,6 +425,7 @@ namespace Client
             }
             catch
             {
+                Handle.Free();
                 return null;
             }
             try
@@ -443,6 +452,12 @@ namespace Client
                                 Calc_struct += 4;
                                 break;
                             case "UInt32":
+                                uint U32 = Convert.ToUInt32(reader[mydatastructFieldInfo[i1].Name]);
+                                ((byte*)StructAddr)[Calc_struct] = *((byte*)&U32);
+                                ((byte*)StructAddr + Calc_struct)[1] = ((byte*)&U32)[1];
+                                ((byte*)StructAddr + Calc_struct)[2] = ((byte*)&U32)[2];
+                                ((byte*)StructAddr + Calc_struct)[3] = ((byte*)&U32)[3];
+                                Calc_struct += 4;
                                 break;
                             case "UInt16":
                                 int Uinit16_Var = (int)reader[mydatastructFieldInfo[i1].Name];
@@ -499,17 +514,17 @@ namespace Client
                                         UTF8Encoding Unicode = new UTF8Encoding();
                                         int CharLenght = Marshal.SizeOf(fieldTypeInfo);
                                         String CharString = (String)reader[mydatastructFieldInfo[i1].Name];
-                                        for (i11 = 0; i11 < CharLenght; i11++)
+                                        for (i11 = 0; i11 < CharLenght / 2; i11++) // CharLenght - в байтах, символ - 2 байта
                                         {
                                             if (CharString.Length <= i11)
                                             {
-                                                ((short*)StructAddr)[Calc_struct] = 0x00;
-                                                Calc_struct++;
+                                                *(short*)((byte*)StructAddr + Calc_struct) = 0x00;
+                                                Calc_struct += 2;
                                             }
                                             else
                                             {
-                                                ((char*)StructAddr + Calc_struct)[0] = CharString[i11];
-                                                Calc_struct++;
+                                                *(char*)((byte*)StructAddr + Calc_struct) = CharString[i11];
+                                                Calc_struct += 2;
                                             }
                                         }
                                         break;
@@ -533,7 +548,7 @@ namespace Client
                                     case "Byte":
                                         byte[] ByteArray = (byte[])reader[mydatastructFieldInfo[i1].Name];
                                         int CalcByte = 0;
-                                        while (CalcByte < ByteArray.Count())
+                                        while (CalcByte < ByteArray.Count() && CalcByte < Marshal.SizeOf(fieldTypeInfo)) // не больше размера поля
                                         {
                                             ((byte*)StructAddr)[Calc_struct] = ByteArray[CalcByte];
                                             Calc_struct++;
@@ -550,9 +565,11 @@ namespace Client
             {
                 MessageBox.Show("Ошибка при извлечении информации, обратитесь к администратору");
                 reader.Close();
+                Handle.Free();
                 return null;
             }
             reader.Close();
+            Handle.Free(); // структура больше не закреплена
             return structura;
         }
     }

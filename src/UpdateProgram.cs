@@ -80,6 +80,7 @@ namespace Client
             }
             catch
             {
+                resp.Close();
                 return 20; // ошибка при чтении списка файлов на FTP-сервере
             }
 
@@ -228,6 +229,18 @@ namespace Client
                         }
                     }
                     int result = DownloadFile(ServerLastWriteTime, PathServer, ServerFileNAME, PathClient, login, password); // обновление файла
+                    if (result != 1 && ServerFileNAME == "Client.exe") // новая версия не загружена: старая возвращается на место
+                    {
+                        try
+                        {
+                            File.Delete(PathClient + "Client.exe");
+                            File.Move(PathClient + "Client_old.exe", PathClient + "Client.exe");
+                        }
+                        catch
+                        {
+                            return 50; // ошибка при замене старого файла на новый
+                        }
+                    }
                     switch (result)
                     {
                         case 10: return 10; // не удалось подключиться к FTP серверу (нет соединения с интернетом или неправильный хост/порт)
@@ -303,6 +316,10 @@ namespace Client
             catch
             {
                 return 40; // ошибка при загрузке файла с FTP-сервера
+            }
+            finally
+            {
+                resp.Close(); // освобождение соединения для следующих файлов
             }
 
             // запись файла

@@ -55,6 +55,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public unsafe void ReadDataBaseToFixedStructCutsAByteBlockLongerThanItsField()
+        {
+            Ui.OpenDatabases();
+            string table = NewDeviceTable("podsystemaychetaty");
+            Ui.Sql("DBTordanex03", "ALTER TABLE " + table + " MODIFY AlgoritmQ VARBINARY(16) NOT NULL");
+            Ui.Sql("DBTordanex03", "INSERT INTO " + table + " (TranzactionNumber, NamePodSystem, AlgoritmQ, AlgoritmMassa, UseTemperatAndDavlenColdWater) VALUES (1, 'ГВС', @p0, @p1, 1)",
+                new byte[] { 1, 2, 3, 4, 5, 6, 7 }, new byte[] { 9, 8, 7, 6, 5 });
+            var podsystem = (Structures03.PodSystemaYchetaTY)Ui.Get(() => Program.DBase.ReadDataBaseToFixedStruct("[" + table + "]", typeof(Structures03.PodSystemaYchetaTY),
+                new Structures03.PodSystemaYchetaTY(), Program.DBase.Tordanex03DBConnection));
+            // AlgoritmQ, AlgoritmMassa и UseTemperatAndDavlenColdWater идут подряд
+            var bytes = new byte[11];
+            for (int i = 0; i < bytes.Length; i++) bytes[i] = (&podsystem.AlgoritmQ.FixedElementField)[i];
+            Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 9, 8, 7, 6, 5, 1 }, bytes);
+        }
+
+        [Fact]
         public void ReadDataBaseVaribleStructFillsConfigurationVarible()
         {
             Ui.OpenDatabases();

@@ -4,6 +4,7 @@ using System.IO;
 using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Client.Tests
@@ -73,6 +74,29 @@ namespace Client.Tests
             Assert.Equal("новая версия", File.ReadAllText(local + "data.txt"));
             Assert.Equal(serverTime, File.GetLastWriteTime(local + "data.txt"));
             Assert.False(File.Exists(local + "stale.txt"));
+        }
+
+        [Fact]
+        public void AFailedDownloadOfTheProgramPutsTheOldVersionBack()
+        {
+            var time = new DateTime(2026, 12, 1, 15, 42, 0);
+            Write(Path.Combine(serverFolder, "Client.exe"), "новая", time);
+            Write(local + "Client.exe", "старая", time.AddDays(-1));
+            // файл пропадает с сервера, когда клиент начинает его загрузку
+            MethodInvoker shown = Program.loaderForm.ulSetDelegate;
+            Program.loaderForm.ulSetDelegate = () =>
+            {
+                if (Program.loaderForm.List_text == "Обновления найдены, загрузка...") File.Delete(Path.Combine(serverFolder, "Client.exe"));
+            };
+            try
+            {
+                Assert.Equal(10, Check());
+            }
+            finally
+            {
+                Program.loaderForm.ulSetDelegate = shown;
+            }
+            Assert.Equal("старая", File.ReadAllText(local + "Client.exe"));
         }
 
         [Fact]
