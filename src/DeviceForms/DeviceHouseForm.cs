@@ -27,8 +27,8 @@ namespace Client.DeviceForms
             // characters gives an empty house number, and a shorter one throws.
             ID_Device = HouseNameIN.Substring(4);
             // Locks the selection trees while the query runs so a second house cannot be opened
-            // mid-load. They are unlocked only at the end of this method, so an exception leaves
-            // them locked.
+            // mid-load. They are unlocked at the end of this method, also when the list fails to
+            // fill.
             Program.newMainForm.DeviceLoadBox.Visible = true;
             Program.newMainForm.AllDeviceTreeView.Enabled = false;
             Program.newMainForm.DeviceOnServiceTreeView.Enabled = false;
@@ -51,31 +51,37 @@ namespace Client.DeviceForms
             List<Dictionary<string, object>> data = Program.DBase.GetDataFromTordanexO3("SELECT name, city, street, housenumber, description, status_description, InstallDevice, ServiceDevice, status FROM sys_logins WHERE city = '" + MySqlHelper.EscapeString(City ?? "") + "' AND street = '" + MySqlHelper.EscapeString(StreetName ?? "") + "' AND housenumber = '" + MySqlHelper.EscapeString(ID_Device) + "' AND groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum) ?? "") + "'");
 
             ListDevicesOnHouseView.BeginUpdate();
-            ListDevicesOnHouseView.Items.Clear();
-            for (int i = 0; i < data.Count(); i++)
+            try
             {
-                // Subitems must follow the column order: icon, name, description, installer,
-                // service organisation, status, remark.
-                ListDevicesOnHouseView.Items.Add("");
-                ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].ImageIndex = 9;
-                ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["name"]);
-                ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["description"]);
-                ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["InstallDevice"]);
-                ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["ServiceDevice"]);
-                // The unboxing cast requires status to be read as Int32.
-                switch ((int)data[i]["status"])
+                ListDevicesOnHouseView.Items.Clear();
+                for (int i = 0; i < data.Count(); i++)
                 {
-                    case 0: ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add("На стадии установки"); break;
-                    case 1: ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add("На обслуживании"); break;
-                    case 2: ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add("Вышел из строя"); break;
+                    // Subitems must follow the column order: icon, name, description, installer,
+                    // service organisation, status, remark.
+                    ListDevicesOnHouseView.Items.Add("");
+                    ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].ImageIndex = 9;
+                    ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["name"]);
+                    ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["description"]);
+                    ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["InstallDevice"]);
+                    ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["ServiceDevice"]);
+                    // The unboxing cast requires status to be read as Int32.
+                    switch ((int)data[i]["status"])
+                    {
+                        case 0: ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add("На стадии установки"); break;
+                        case 1: ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add("На обслуживании"); break;
+                        case 2: ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add("Вышел из строя"); break;
+                    }
+                    ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["status_description"]);
                 }
-                ListDevicesOnHouseView.Items[ListDevicesOnHouseView.Items.Count - 1].SubItems.Add((String)data[i]["status_description"]);
             }
-            ListDevicesOnHouseView.EndUpdate();
-            Program.newMainForm.DeviceLoadBox.Visible = false;
-            Program.newMainForm.AllDeviceTreeView.Enabled = true;
-            Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
-            Program.newMainForm.ConnectionDeviceView.Enabled = true;
+            finally // also after an error, so the trees are not left locked
+            {
+                ListDevicesOnHouseView.EndUpdate();
+                Program.newMainForm.DeviceLoadBox.Visible = false;
+                Program.newMainForm.AllDeviceTreeView.Enabled = true;
+                Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
+                Program.newMainForm.ConnectionDeviceView.Enabled = true;
+            }
             Program.newMainForm.StatusLabel.Text = "Информация загружена";
         }
     }

@@ -16,7 +16,7 @@ namespace Client.DeviceForms
         public void OpenSelectStreet(string City, string StreetName, string FullPath)
         {
             // The device trees are disabled so no other node can be picked while this list fills;
-            // they are re-enabled at the end of this method.
+            // they are re-enabled at the end of this method, also when filling fails.
             Program.newMainForm.DeviceLoadBox.Visible = true;
             Program.newMainForm.AllDeviceTreeView.Enabled = false;
             Program.newMainForm.DeviceOnServiceTreeView.Enabled = false;
@@ -49,45 +49,49 @@ namespace Client.DeviceForms
             // BeginUpdate holds back redrawing until EndUpdate, so the list is not repainted after
             // every added row.
             ListDevicesOnStreetView.BeginUpdate();
-            ListDevicesOnStreetView.Items.Clear();
-            for (int i = 0; i < rows_select.Count(); i++)
+            try
             {
-                // The first column shows only the icon. The sub-items must follow the column
-                // order: name, location, installer, servicing organisation, status and remark.
-                ListDevicesOnStreetView.Items.Add("");
-                ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].ImageIndex = 9;
-                ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add((string)rows_select[i]["name"]);
-                // Builds text such as "A, B, дом 12 X" from city, street, house number and
-                // description.
-                ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add(rows_select[i]["city"] + ", "
-                    + rows_select[i]["street"] + ", дом " + rows_select[i]["housenumber"] + " " + rows_select[i]["description"]);
-                ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add((string)rows_select[i]["InstallDevice"]);
-                ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add((string)rows_select[i]["ServiceDevice"]);
-
-                // A status other than 0, 1 or 2 adds no sub-item, so the remark then appears in
-                // the Status column.
-                switch ((int)rows_select[i]["status"])
+                ListDevicesOnStreetView.Items.Clear();
+                for (int i = 0; i < rows_select.Count(); i++)
                 {
-                    case 0:
-                        ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add("На стадии установки");
-                        break;
-                    case 1:
-                        ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add("На обслуживании");
-                        break;
-                    case 2:
-                        ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add("Вышел из строя");
-                        break;
+                    // The first column shows only the icon. The sub-items must follow the column
+                    // order: name, location, installer, servicing organisation, status and remark.
+                    ListDevicesOnStreetView.Items.Add("");
+                    ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].ImageIndex = 9;
+                    ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add((string)rows_select[i]["name"]);
+                    // Builds text such as "A, B, дом 12 X" from city, street, house number and
+                    // description.
+                    ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add(rows_select[i]["city"] + ", "
+                        + rows_select[i]["street"] + ", дом " + rows_select[i]["housenumber"] + " " + rows_select[i]["description"]);
+                    ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add((string)rows_select[i]["InstallDevice"]);
+                    ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add((string)rows_select[i]["ServiceDevice"]);
+
+                    // A status other than 0, 1 or 2 adds no sub-item, so the remark then appears in
+                    // the Status column.
+                    switch ((int)rows_select[i]["status"])
+                    {
+                        case 0:
+                            ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add("На стадии установки");
+                            break;
+                        case 1:
+                            ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add("На обслуживании");
+                            break;
+                        case 2:
+                            ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add("Вышел из строя");
+                            break;
+                    }
+
+                    ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add((string)rows_select[i]["status_description"]);
                 }
-
-                ListDevicesOnStreetView.Items[ListDevicesOnStreetView.Items.Count - 1].SubItems.Add((string)rows_select[i]["status_description"]);
             }
-            ListDevicesOnStreetView.EndUpdate();
-
-
-            Program.newMainForm.DeviceLoadBox.Visible = false;
-            Program.newMainForm.AllDeviceTreeView.Enabled = true;
-            Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
-            Program.newMainForm.ConnectionDeviceView.Enabled = true;
+            finally // also after an error, so the trees are not left locked
+            {
+                ListDevicesOnStreetView.EndUpdate();
+                Program.newMainForm.DeviceLoadBox.Visible = false;
+                Program.newMainForm.AllDeviceTreeView.Enabled = true;
+                Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
+                Program.newMainForm.ConnectionDeviceView.Enabled = true;
+            }
             Program.newMainForm.StatusLabel.Text = "Информация загружена";
         }
 

@@ -262,15 +262,10 @@ namespace Client.MainForms
                     time_NOT_work = Convert.ToDouble(ListAllNSonToday[i]["time_NOT_work"]);
                     energi_time_NOT_work_1 = Convert.ToDouble(ListAllNSonToday[i]["energi_time_NOT_work_1"]);
                 }
-                catch//Если пытаемся сконвертировать значение из базы, которое не цифра, то возвращаемся, на этом обработка НС завершена
+                catch//Если пытаемся сконвертировать значение из базы, которое не цифра, то этот прибор пропускается, обработка НС продолжается
                 {
-                    // Every BeginUpdate above needs its EndUpdate even on this early exit, or the
-                    // three lists stay frozen. Rows processed before the bad one keep their lines
-                    // and groups.
-                    EmptyTeplo.EndUpdate();
-                    EmptyElectro.EndUpdate();
-                    BedWork.EndUpdate();
-                    return;
+                    // Only this row is skipped; the rows after it still get their lines and groups.
+                    continue;
                 }
 
                 string groupHeader = "";

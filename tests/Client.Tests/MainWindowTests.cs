@@ -69,6 +69,22 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void StreetAndHouseListsUnlockTheTreesWhenTheQueryFails()
+        {
+            Ui.OpenDatabases();
+            Ui.Run(() =>
+            {
+                Program.DBase.Tordanex03DBConnection.Close(); // связь с базой пропала
+                Assert.Throws<ArgumentNullException>(() => Program.newMainForm.streetForm.OpenSelectStreet("Челябинск", "Мира", "Челябинск\\Мира"));
+                Assert.True(Program.newMainForm.AllDeviceTreeView.Enabled);
+                Assert.Throws<ArgumentNullException>(() => Program.newMainForm.houseForm.OpenSelectHouse("Челябинск", "Мира", "дом 12", "Челябинск\\Мира\\дом 12"));
+                Assert.True(Program.newMainForm.AllDeviceTreeView.Enabled);
+                Assert.False(Program.newMainForm.DeviceLoadBox.Visible);
+            });
+            Ui.OpenDatabases();
+        }
+
+        [Fact]
         public void StatisticsShowWeatherNewsSealedDevicesAndCounts()
         {
             string sealed01 = Unique("s01_"), news = Unique("Новость ");

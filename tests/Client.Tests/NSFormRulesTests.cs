@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -44,6 +46,23 @@ namespace Client.Tests
             Assert.StartsWith("УВЕДОМЛЕНИЕ: Давление датчика P1", Route(false, 0, 0x20, 0x01, 0, 1260)[0].Last());
             Assert.StartsWith("УВЕДОМЛЕНИЕ: Давление датчика P1", Route(false, 0, 0, 0x01, 0, 1260)[2].Single());
             Assert.StartsWith("УВЕДОМЛЕНИЕ: Давление датчика P1", Route(false, 0, 0, 0x01, 0, 1200)[0].Single());
+        }
+
+        [Fact]
+        public void ARowWithAnEmptyValueIsSkippedAndTheRowsAfterItAreListed()
+        {
+            // строка запроса НС за сегодня; пустая строка - NULL в базе
+            Func<string, object, Dictionary<string, object>> row = (name, ns) => new Dictionary<string, object> {
+                ["name"] = name, ["street"] = "Труда", ["housenumber"] = "1", ["description"] = "", ["work_function"] = 1, ["ActionsOnNS"] = 0,
+                ["ActionsOnSwitchOffPitanie"] = 0, ["NS_temperatura"] = 1, ["NS_davlenie"] = 0, ["NS_rasxod"] = 0, ["NS_energi_pitanie"] = 0, ["ns"] = ns,
+                ["ID_ITERF_serial_number"] = "v3.7.1", ["IsOplombirovan"] = 0, ["Status_description"] = "", ["switch_time"] = "0",
+                ["energi_time_work_1"] = 0.0, ["time_work"] = 0.0, ["time_NOT_work"] = 0.0, ["energi_time_NOT_work_1"] = 0.0 };
+            var groups = Ui.Get(() =>
+            {
+                Program.NSForm.ShowTordanex01_NSonToday(new List<Dictionary<string, object>> { row("a", ""), row("b", 0) }, false);
+                return Program.NSForm.BedWork.Groups.Cast<ListViewGroup>().Select(g => g.Header + " " + g.Items.Count).ToArray();
+            });
+            Assert.Equal(new[] { "Труда, дом 1  (b); 1" }, groups);
         }
 
         [Fact]

@@ -273,6 +273,10 @@ namespace Client.DeviceForms.Tordanex03
 
             this.ArxivView.BeginUpdate();
             ShowRow = Row;
+            // A record that cannot be read leaves these empty, so the subsystem combo then redraws
+            // "Нет данных" and not the record of the previous selection.
+            ReadArxivPokazaniyaTable = new Structures.PokazaniyaTable();
+            ReadArxivSummarnueTable = new Structures.SummarnueTable();
 
 
             // Row is the node depth from AfterSelect: 1 year, 2 month, 3 day, 4 hour, 5
@@ -304,8 +308,8 @@ namespace Client.DeviceForms.Tordanex03
                       ReadArxivPokazaniyaTable,
                       Program.DBase.Tordanex03DBConnection);
 
-                    // On a null result ReadArxivPokazaniyaTable keeps the previously loaded record
-                    // and the label keeps "Нет данных".
+                    // On a null result ReadArxivPokazaniyaTable stays empty and the label keeps
+                    // "Нет данных".
                     if (month_Pokaz != null)
                     {
                         ReadArxivPokazaniyaTable = (Structures.PokazaniyaTable)month_Pokaz;

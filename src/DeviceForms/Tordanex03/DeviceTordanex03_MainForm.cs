@@ -82,7 +82,8 @@ namespace Client.DeviceForms.Tordanex03
         /// <param name="DeviceName">Имя устройства для отображения функций доступа</param>
         public void OpenDevice(string DeviceName)
         {
-            // The device trees stay disabled until loading ends, whether it succeeds or not.
+            // The device trees stay disabled until loading ends, whether it succeeds, finds no
+            // data or throws.
             Program.newMainForm.DeviceLoadBox.Visible = true;
             Program.newMainForm.AllDeviceTreeView.Enabled = false;
             Program.newMainForm.DeviceOnServiceTreeView.Enabled = false;
@@ -97,59 +98,66 @@ namespace Client.DeviceForms.Tordanex03
             // block painting until they finish.
             Program.newMainForm.DeviceLoadLabel.Update();
             Program.newMainForm.DeviceLoadLabel.Refresh();
-            string sqlcommand = "SELECT city, street, housenumber, description, IsOplombirovan, OplombirovanDate, Status_description " +
-                "FROM sys_logins WHERE name = '" + EscapeSqlValue(DeviceName) + "' and groupNum = '" + EscapeSqlValue(Program.InfoClient.groupNum) + "'";
-            List<Dictionary<string, object>> InList = Program.DBase.GetDataFromTordanexO3(sqlcommand);
-            string Opl = "";
-            // Expects at least one matching row with an int flag; an empty result throws here.
-            if ((int)InList[0]["IsOplombirovan"] == 1)
-                Opl = " Опломбирован " + Convert.ToDateTime(InList[0]["OplombirovanDate"]).ToString("dd.MM.yyyy HH:mm");
-            Program.newMainForm.LabelOnSelectedLink.Text = InList[0]["city"] + " " + InList[0]["street"] + ", дом " + InList[0]["housenumber"] + " " +
-                InList[0]["description"] + ": Тепловычислитель Аксиома-03 " + DeviceName+Opl;
-            // Only right levels 0 and 1 change the tabs; any other value leaves them as the
-            // previous device left them.
-            if (Program.InfoClient.levelRight == 0)//Обычный клиент
+            try
             {
-                if (Tordanex03_TV_TabControl.TabPages.IndexOf(TaskTabPage) != -1)
+                string sqlcommand = "SELECT city, street, housenumber, description, IsOplombirovan, OplombirovanDate, Status_description " +
+                    "FROM sys_logins WHERE name = '" + EscapeSqlValue(DeviceName) + "' and groupNum = '" + EscapeSqlValue(Program.InfoClient.groupNum) + "'";
+                List<Dictionary<string, object>> InList = Program.DBase.GetDataFromTordanexO3(sqlcommand);
+                string Opl = "";
+                // Expects at least one matching row with an int flag; an empty result throws here,
+                // and the finally below still re-enables the trees.
+                if ((int)InList[0]["IsOplombirovan"] == 1)
+                    Opl = " Опломбирован " + Convert.ToDateTime(InList[0]["OplombirovanDate"]).ToString("dd.MM.yyyy HH:mm");
+                Program.newMainForm.LabelOnSelectedLink.Text = InList[0]["city"] + " " + InList[0]["street"] + ", дом " + InList[0]["housenumber"] + " " +
+                    InList[0]["description"] + ": Тепловычислитель Аксиома-03 " + DeviceName+Opl;
+                // Only right levels 0 and 1 change the tabs; any other value leaves them as the
+                // previous device left them.
+                if (Program.InfoClient.levelRight == 0)//Обычный клиент
                 {
-                    // Removing a page keeps the TabPage object, so level 1 can add it back later;
-                    // re-added pages go to the end, task before service.
-                    Tordanex03_TV_TabControl.TabPages.RemoveAt(Tordanex03_TV_TabControl.TabPages.IndexOf(TaskTabPage));
+                    if (Tordanex03_TV_TabControl.TabPages.IndexOf(TaskTabPage) != -1)
+                    {
+                        // Removing a page keeps the TabPage object, so level 1 can add it back later;
+                        // re-added pages go to the end, task before service.
+                        Tordanex03_TV_TabControl.TabPages.RemoveAt(Tordanex03_TV_TabControl.TabPages.IndexOf(TaskTabPage));
+                    }
+                    if (Tordanex03_TV_TabControl.TabPages.IndexOf(ServiceTabPage) != -1)
+                    {
+                        Tordanex03_TV_TabControl.TabPages.RemoveAt(Tordanex03_TV_TabControl.TabPages.IndexOf(ServiceTabPage));
+                    }
+                    Tordanex01_ChangeStatusDevice.Visible = false;
+                    Tordanex01StatusOfDeviceLabel.Enabled = false;
                 }
-                if (Tordanex03_TV_TabControl.TabPages.IndexOf(ServiceTabPage) != -1)
+                if (Program.InfoClient.levelRight == 1)
                 {
-                    Tordanex03_TV_TabControl.TabPages.RemoveAt(Tordanex03_TV_TabControl.TabPages.IndexOf(ServiceTabPage));
+                    if(Tordanex03_TV_TabControl.TabPages.IndexOf(TaskTabPage) == -1)
+                    {
+                        Tordanex03_TV_TabControl.TabPages.Add(TaskTabPage);
+                    }
+                    if (Tordanex03_TV_TabControl.TabPages.IndexOf(ServiceTabPage) == -1)
+                    {
+                        Tordanex03_TV_TabControl.TabPages.Add(ServiceTabPage);
+                    }
+                    Tordanex01_ChangeStatusDevice.Visible = true;
+                    Tordanex01StatusOfDeviceLabel.Enabled = true;
                 }
-                Tordanex01_ChangeStatusDevice.Visible = false;
-                Tordanex01StatusOfDeviceLabel.Enabled = false;
+                // On failure the load box stays visible and shows the no-data text instead of hiding.
+                if (LoadData(DeviceName) == true)
+                {
+                    Program.newMainForm.DeviceLoadBox.Visible = false;
+                    Program.newMainForm.StatusLabel.Text = "Информация загружена";
+                }
+                else
+                {
+                    Program.newMainForm.DeviceLoadLabel.Text = "Нет данных";
+                    Program.newMainForm.StatusLabel.Text = "Нет информации по устройству!";
+                }
             }
-            if (Program.InfoClient.levelRight == 1)
+            finally
             {
-                if(Tordanex03_TV_TabControl.TabPages.IndexOf(TaskTabPage) == -1)
-                {
-                    Tordanex03_TV_TabControl.TabPages.Add(TaskTabPage);
-                }
-                if (Tordanex03_TV_TabControl.TabPages.IndexOf(ServiceTabPage) == -1)
-                {
-                    Tordanex03_TV_TabControl.TabPages.Add(ServiceTabPage);
-                }
-                Tordanex01_ChangeStatusDevice.Visible = true;
-                Tordanex01StatusOfDeviceLabel.Enabled = true;
+                Program.newMainForm.AllDeviceTreeView.Enabled = true;
+                Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
+                Program.newMainForm.ConnectionDeviceView.Enabled = true;
             }
-            // On failure the load box stays visible and shows the no-data text instead of hiding.
-            if (LoadData(DeviceName) == true)
-            {
-                Program.newMainForm.DeviceLoadBox.Visible = false;
-                Program.newMainForm.StatusLabel.Text = "Информация загружена";
-            }
-            else
-            {
-                Program.newMainForm.DeviceLoadLabel.Text = "Нет данных";
-                Program.newMainForm.StatusLabel.Text = "Нет информации по устройству!";
-            }
-            Program.newMainForm.AllDeviceTreeView.Enabled = true;
-            Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
-            Program.newMainForm.ConnectionDeviceView.Enabled = true;
         }
         /// <summary>
         /// Функция чтения БД
