@@ -43,6 +43,8 @@ namespace Client.Tests
         public void OpeningADeviceShowsItsInfoSettingsAndReadings()
         {
             string name = NewName();
+            // час того же дня раньше последнего, записанный первым: показывается последний (13:00)
+            Ui.Sql("myBASE", "INSERT INTO `Tordanex-01_TV__Param_Chasovue_VIRTUAL` (name, date, time, t1) VALUES (@p0, '2021-03-01', '12:00:00', 69.9)", name);
             InsertDevice(name);
             Open(name);
 
@@ -76,13 +78,19 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void ADeviceWithoutReadingsShowsTheErrorBoxes()
+        public void ADeviceWithoutReadingsShowsTheErrorBoxesAndAnUnknownOneUnlocksTheTrees()
         {
             string name = NewName();
             InsertDevice(name, readings: false);
             Open(name);
             Assert.All(ReadingBoxes, box => Assert.True(Shown(box)));
             Assert.False(Shown(Form.INFO_view_ERRORbox));
+
+            Ui.Run(async () =>
+            {
+                await Assert.ThrowsAsync<ArgumentOutOfRangeException>(() => Form.OpenDevice(NewName()));
+                Assert.True(Program.newMainForm.AllDeviceTreeView.Enabled);
+            });
         }
 
         [Fact]
@@ -93,7 +101,7 @@ namespace Client.Tests
             Open(name);
             TabControl tabs = Ui.Get(() => (TabControl)Form.Controls.Find("Tordanex01_TV_TabControl", true)[0]);
             Ui.Run(() => { tabs.SelectedIndex = 0; tabs.SelectedTab = tabs.TabPages["Magazin_Page"]; });
-            Assert.True(Ui.WaitFor(() => Form.Tordanex_IsMagazinLoad));
+            Assert.True(Ui.WaitFor(() => Program.newMainForm.StatusLabel.Text == "Журнал загружен"));
 
             // the daily and accumulated records of 2 March 00:00 close 1 March
             TreeView tree = Form.Tordanex01_Magazin_tree;

@@ -100,10 +100,9 @@ namespace Client.DeviceForms.Tordanex01
             CommandText = "SELECT date,time,t1,t2,t3,t4,tx,dto,dtg,tok,P1,P2,P3,P4,Px,dPo,dPg,Go1,Go2,Go3,Go4,Gox,Goo,Gog,Gm1,Gm2,Gm3,Gm4,Gmx,Gmo,Gmg,Qro,Qrg,time_work,energi_time_work_1,time_NOT_work,energi_time_NOT_work_1,energi_count_integrations_0,energi_count_integrations_1,ns,switch_temperatura,switch_davlenie,switch_rasxod,switch_rasxod_massa,switch_energi,switch_time,ActionsOnNS,ActionsOnSwitchOffPitanie,NS_temperatura,NS_davlenie,NS_rasxod,NS_energi_pitanie,temperatura_core, temperatura_count_integrations_0,temperatura_count_integrations_1,temperatura_count_integrations_2,temperatura_count_integrations_3,temperatura_count_integrations_4,temperatura_count_integrations_5,temperatura_count_integrations_6,temperatura_count_integrations_7,davlenie_count_integrations_0,davlenie_count_integrations_1,davlenie_count_integrations_2,davlenie_count_integrations_3,davlenie_count_integrations_4,davlenie_count_integrations_5,davlenie_count_integrations_6,obemnui_rasxod_count_integrations_0,obemnui_rasxod_count_integrations_1,obemnui_rasxod_count_integrations_2,obemnui_rasxod_count_integrations_3,obemnui_rasxod_count_integrations_4,obemnui_rasxod_count_integrations_5,obemnui_rasxod_count_integrations_6,massovui_rasxod_count_integrations_0,massovui_rasxod_count_integrations_1,massovui_rasxod_count_integrations_2,massovui_rasxod_count_integrations_3,massovui_rasxod_count_integrations_4,massovui_rasxod_count_integrations_5,massovui_rasxod_count_integrations_6,power_count_integrations,all_count_integrations " +
                                    "FROM `Tordanex-01_TV__Param_Chasovue_VIRTUAL` " +
                                    "WHERE name = '" + SafeDeviceName + "' " +
-                                   "ORDER BY date DESC " +
+                                   "ORDER BY date DESC, time DESC " +
                                    "LIMIT 1;";
-            // This orders by date only. Among rows on the newest date, the query does not fix
-            // which time is taken by LIMIT 1.
+            // The newest date, and the newest hour on it, is taken by LIMIT 1.
             List<string> ChasovueList = await Task.Run(() => Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText));
             if (ChasovueList.Count != 0)
             {

@@ -150,18 +150,25 @@ namespace Client.DeviceForms.Tordanex01
                         "(SELECT concat(date,' ',time) FROM `Tordanex-01_TV__Param_Summarnue` WHERE name = '" + EscapedName + "' GROUP BY concat(date,' ',time)) " +
                         "ORDER BY DT";
 
-                    List<Dictionary<string, object>> MagazinList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanexO1(CommandText); });
-                    // The tree is built in passes with levels 1, 3 and then 2. All passes read the
-                    // same list.
-                    PRESENT_DATA.Show_MAGAZINtree(Tordanex01_Magazin_tree, MagazinList, 1);
-                    PRESENT_DATA.Show_MAGAZINtree(Tordanex01_Magazin_tree, MagazinList, 3);
-                    PRESENT_DATA.Show_MAGAZINtree(Tordanex01_Magazin_tree, MagazinList, 2);
+                    // The flag is set before the query is awaited, so returning to the tab while it
+                    // runs does not start a second load that would add the nodes twice.
                     Tordanex_IsMagazinLoad = true;
-                    Program.newMainForm.StatusLabel.Text = "Журнал загружен";
-                    
-                    Program.newMainForm.AllDeviceTreeView.Enabled = true;
-                    Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
-                    Program.newMainForm.ConnectionDeviceView.Enabled = true;
+                    try
+                    {
+                        List<Dictionary<string, object>> MagazinList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanexO1(CommandText); });
+                        // The tree is built in passes with levels 1, 3 and then 2. All passes read the
+                        // same list.
+                        PRESENT_DATA.Show_MAGAZINtree(Tordanex01_Magazin_tree, MagazinList, 1);
+                        PRESENT_DATA.Show_MAGAZINtree(Tordanex01_Magazin_tree, MagazinList, 3);
+                        PRESENT_DATA.Show_MAGAZINtree(Tordanex01_Magazin_tree, MagazinList, 2);
+                        Program.newMainForm.StatusLabel.Text = "Журнал загружен";
+                    }
+                    finally // a failed query does not leave the device lists locked
+                    {
+                        Program.newMainForm.AllDeviceTreeView.Enabled = true;
+                        Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
+                        Program.newMainForm.ConnectionDeviceView.Enabled = true;
+                    }
                 }
             }
         }

@@ -342,8 +342,8 @@ namespace Client.DeviceForms.Tordanex01
         /// <summary>
         /// Opens one calculator: it locks the device lists on the main form, shows the loading box,
         /// reads the address and seal status, then loads all readings through LoadData. The lists
-        /// are re-enabled only after LoadData returns normally. If a query throws, they stay
-        /// disabled and the loading box stays visible. The method always returns true when it
+        /// are re-enabled when loading ends, also when a query throws; the loading box is hidden
+        /// only after LoadData returns normally. The method always returns true when it
         /// completes.
         /// </summary>
         public async Task<bool> OpenDevice(string DeviceName)
@@ -370,29 +370,35 @@ namespace Client.DeviceForms.Tordanex01
             Program.newMainForm.StatusLabel.Text = "Идет загрузка данных ...";
             Program.newMainForm.DeviceLoadLabel.Update();
             Program.newMainForm.DeviceLoadLabel.Refresh();
-            // Both the name and the client's group number are escaped before being concatenated.
-            // The groupNum filter limits the lookup to devices of the logged-in client's group.
-            // DATE_FORMAT with the EUR date format returns the seal date as text in day.month.year
-            // order, for example 05.03.2021. Convert.ToDateTime below parses that text with the
-            // current culture.
-            string CommandText = "SELECT city, street, housenumber, description, IsOplombirovan, DATE_FORMAT(OplombirovanDate, GET_FORMAT(DATE,'EUR')) As OplombirovanDate, status_description FROM `Tordanex-01_TV__logins_devices` WHERE name = '" + EscapeSql(DeviceName) + "' and groupNum = '" + EscapeSql(Program.InfoClient.groupNum) + "'";
-            List<Dictionary<string, object>> DeviceInfo = await Program.DBase.GetDataFromTordanexO1(CommandText);
-            string OplombirovanStr = "";
-            // The cast requires IsOplombirovan to arrive as a boxed int, not a byte, long or bool.
-            // The seal date is shown only when the flag is exactly 1. Because the query formats
-            // only the date part, the HH:mm part always prints as 00:00.
-            if ((int)DeviceInfo[0]["IsOplombirovan"] == 1) OplombirovanStr = " Опломбирован " + Convert.ToDateTime(DeviceInfo[0]["OplombirovanDate"]).ToString("dd.MM.yyyy HH:mm");
-            // The provisional caption set earlier is replaced with the address plus the seal text.
-            // Null columns are concatenated as empty strings.
-            Program.newMainForm.LabelOnSelectedLink.Text = DeviceInfo[0]["city"] + " " + DeviceInfo[0]["street"] + ", дом " + DeviceInfo[0]["housenumber"] + " " + DeviceInfo[0]["description"] + ": Тепловычислитель Аксиома-01 " + DeviceName + OplombirovanStr;
-            // замечание по прибору: показывается, чтобы кнопка сохранения не затирала его пустым полем
-            Tordanex01StatusOfDeviceLabel.Text = DeviceInfo[0]["status_description"] + "";
-            await LoadData(DeviceName);
-            Program.newMainForm.DeviceLoadBox.Visible = false;
-            Program.newMainForm.StatusLabel.Text = "Информация загружена";
-            Program.newMainForm.AllDeviceTreeView.Enabled = true;
-            Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
-            Program.newMainForm.ConnectionDeviceView.Enabled = true;
+            try
+            {
+                // Both the name and the client's group number are escaped before being concatenated.
+                // The groupNum filter limits the lookup to devices of the logged-in client's group.
+                // DATE_FORMAT with the EUR date format returns the seal date as text in day.month.year
+                // order, for example 05.03.2021. Convert.ToDateTime below parses that text with the
+                // current culture.
+                string CommandText = "SELECT city, street, housenumber, description, IsOplombirovan, DATE_FORMAT(OplombirovanDate, GET_FORMAT(DATE,'EUR')) As OplombirovanDate, status_description FROM `Tordanex-01_TV__logins_devices` WHERE name = '" + EscapeSql(DeviceName) + "' and groupNum = '" + EscapeSql(Program.InfoClient.groupNum) + "'";
+                List<Dictionary<string, object>> DeviceInfo = await Program.DBase.GetDataFromTordanexO1(CommandText);
+                string OplombirovanStr = "";
+                // The cast requires IsOplombirovan to arrive as a boxed int, not a byte, long or bool.
+                // The seal date is shown only when the flag is exactly 1. Because the query formats
+                // only the date part, the HH:mm part always prints as 00:00.
+                if ((int)DeviceInfo[0]["IsOplombirovan"] == 1) OplombirovanStr = " Опломбирован " + Convert.ToDateTime(DeviceInfo[0]["OplombirovanDate"]).ToString("dd.MM.yyyy HH:mm");
+                // The provisional caption set earlier is replaced with the address plus the seal text.
+                // Null columns are concatenated as empty strings.
+                Program.newMainForm.LabelOnSelectedLink.Text = DeviceInfo[0]["city"] + " " + DeviceInfo[0]["street"] + ", дом " + DeviceInfo[0]["housenumber"] + " " + DeviceInfo[0]["description"] + ": Тепловычислитель Аксиома-01 " + DeviceName + OplombirovanStr;
+                // замечание по прибору: показывается, чтобы кнопка сохранения не затирала его пустым полем
+                Tordanex01StatusOfDeviceLabel.Text = DeviceInfo[0]["status_description"] + "";
+                await LoadData(DeviceName);
+                Program.newMainForm.DeviceLoadBox.Visible = false;
+                Program.newMainForm.StatusLabel.Text = "Информация загружена";
+            }
+            finally
+            {
+                Program.newMainForm.AllDeviceTreeView.Enabled = true;
+                Program.newMainForm.DeviceOnServiceTreeView.Enabled = true;
+                Program.newMainForm.ConnectionDeviceView.Enabled = true;
+            }
             // The device tab control is enabled only here, after every load has finished. It is
             // not disabled again at the start of this method.
             Tordanex01_TV_TabControl.Enabled = true;
