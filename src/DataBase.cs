@@ -162,16 +162,22 @@ namespace Client
             SqlCommand СlientsDBCommand = new SqlCommand(SQL, СlientsDBConnection);
 
             SqlDataReader dataReader = СlientsDBCommand.ExecuteReader();
-            while (dataReader.Read())
+            try // reader закрывается и при ошибке, иначе он занимает общее соединение
             {
-                Dictionary<string, object> temp = new Dictionary<string, object>(); // строка из БД с параметрбами
-                for (int i = 0; i < dataReader.FieldCount; i++)
+                while (dataReader.Read())
                 {
-                    temp.Add(dataReader.GetName(i), dataReader.GetValue(i));
+                    Dictionary<string, object> temp = new Dictionary<string, object>(); // строка из БД с параметрбами
+                    for (int i = 0; i < dataReader.FieldCount; i++)
+                    {
+                        temp.Add(dataReader.GetName(i), dataReader.GetValue(i));
+                    }
+                    ListData.Add(temp); // строка с параметрами добавляется в список строк
                 }
-                ListData.Add(temp); // строка с параметрами добавляется в список строк
             }
-            dataReader.Close();
+            finally
+            {
+                dataReader.Close();
+            }
             return ListData;
         }
 
