@@ -44,6 +44,7 @@ namespace Client.DeviceForms.Tordanex03
             this.ArxivTree.Nodes.Clear();
 
             this.ArxivView.Items.Clear();
+            ShowRow = 0; // выбор подсистемы не выводит запись, выбранную у прошлого прибора
 
 
 
