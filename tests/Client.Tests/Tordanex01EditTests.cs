@@ -77,6 +77,8 @@ namespace Client.Tests
         public void SettingsEditIsSavedWithItsTaskAndShown()
         {
             string name = Open();
+            Ui.Sql("myBASE", "UPDATE `Tordanex-01_TV__LoadTable_device` SET tokr_MaxValue = 12.5 WHERE name = @p0", name);
+            Tordanex01Tests.Open(name);
             Click("Change_TV_but");
             var combos = Fields<ComboBox>();
             Ui.Run(() =>
@@ -89,6 +91,17 @@ namespace Client.Tests
             Assert.Equal("Поверка", Ui.Get(() => Form.Option_TV_View.Items[0].SubItems[2].Text));
             Assert.Equal("2|2", Ui.Sql("myBASE", "SELECT work_function, Calibrovka_SetType_of_frequency FROM `Tordanex-01_TV__Set_LoadTable_device` WHERE name = @p0", name));
             Assert.Equal("2", Ui.Sql("myBASE", "SELECT state FROM `Tordanex-01_TV__Task_List` WHERE name = @p0 AND task_id = 7", name));
+
+            // второе сохранение, пока задание ждет, обновляет строку настроек; дробное значение - с точкой
+            Click("Change_TV_but");
+            combos = Fields<ComboBox>();
+            Ui.Run(() =>
+            {
+                combos[4].SelectedIndex = 1;
+                Find<Button>(Form.edit_data_form, "Save_but").PerformClick();
+            });
+            Assert.True(Ui.WaitFor(() => Form.Option_TV_View.Items[5].SubItems[2].Text == "Через измерение длительности импульса"));
+            Assert.Equal("1|12.5", Ui.Sql("myBASE", "SELECT Calibrovka_SetType_of_frequency, tokr_MaxValue FROM `Tordanex-01_TV__Set_LoadTable_device` WHERE name = @p0", name));
         }
 
         [Fact]

@@ -62,8 +62,12 @@ namespace Client.Tests
         [Fact]
         public void ChannelsSwitchedOffByTheirBitsAreLeftOut()
         {
-            string name = NewName();
+            string name = NewName(), withGsm = NewName();
             InsertDevice(name);
+            InsertDevice(withGsm, readings: false);
+            Open(withGsm);
+            // GSM выключен: оператор и телефон прибора, открытого до этого, не остаются
+            Ui.Sql("myBASE", "UPDATE `Tordanex-01_TV__LoadTable_device` SET switch_GSM_modul = 0 WHERE name = @p0", name);
             // t1 and t3 on (bits 0 and 2); P, Go, Gm and Q channel 2 only (bit 1); accumulated: V2, M1, M2 and no energy
             foreach (string table in new[] { "Param_Tekyshie", "Param_Chasovue_VIRTUAL", "Param_Sytochnue", "Param_Mesyachnue" })
                 Ui.Sql("myBASE", "UPDATE `Tordanex-01_TV__" + table + "` SET switch_temperatura = 5, switch_davlenie = 2, switch_rasxod = 2, switch_rasxod_massa = 2, switch_energi = 2 WHERE name = @p0", name);
@@ -75,6 +79,7 @@ namespace Client.Tests
                     Ui.Get(() => view.Items.Cast<ListViewItem>().Where(i => i.SubItems.Count > 2).Select(i => i.SubItems[1].Text).ToArray()));
             Assert.Equal(new[] { "Показания на", "Наработка (o)", "Простой (o)", "V2", "M1", "M2" },
                 Ui.Get(() => Form.Tordanex01_SummView.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray()));
+            Assert.Equal(new[] { "---", "---" }, Ui.Get(() => new[] { 20, 21 }.Select(i => Form.INFO_View.Items[i].SubItems[2].Text).ToArray()));
         }
 
         [Fact]

@@ -2646,8 +2646,8 @@ namespace Client.DeviceForms.Tordanex01
 
                 SQL += "type_temperatur_tokr = '" + BUFFER_list[99] + "',";
                 SQL += "Ro_temperatur_tokr = '" + BUFFER_list[100] + "',";
-                SQL += "tokr_MaxValue = '" + BUFFER_list[101] + "',";
-                SQL += "tokr_MinValue = '" + BUFFER_list[102] + "',";
+                SQL += "tokr_MaxValue = '" + BUFFER_list[101].Replace(',', '.') + "',";
+                SQL += "tokr_MinValue = '" + BUFFER_list[102].Replace(',', '.') + "',";
 
                 SQL += "type_of_frequency = '" + BUFFER_list[104] + "',";
                 SQL += "Calibrovka_SetType_of_frequency = '" + BUFFER_list[105] + "',";
@@ -2687,20 +2687,20 @@ namespace Client.DeviceForms.Tordanex01
                 SQL += "ITP_AdressTordanexPS = '" + BUFFER_list[158] + "',";
                 SQL += "ITP_sxema = '" + BUFFER_list[159] + "',";
                 SQL += "ITP_control = '" + BUFFER_list[160] + "',";
-                SQL += "ITP_tempYstavka_UPsrezka_tyst = '" + BUFFER_list[161] + "',";
-                SQL += "ITP_tempYstavka_UPsrezka_tok = '" + BUFFER_list[162] + "',";
-                SQL += "ITP_tempYstavka_Izlom_tyst = '" + BUFFER_list[163] + "',";
-                SQL += "ITP_tempYstavka_Izlom_tok = '" + BUFFER_list[164] + "',";
-                SQL += "ITP_tempYstavka_DOWNsrezka_tyst = '" + BUFFER_list[165] + "',";
-                SQL += "ITP_tempYstavka_DOWNsrezka_tok = '" + BUFFER_list[166] + "',";
-                SQL += "ITP_tempYstavka_GVS = '" + BUFFER_list[167] + "',";
-                SQL += "ITP_PIDkoeff_kontur1_Kp = '" + BUFFER_list[168] + "',";
-                SQL += "ITP_PIDkoeff_kontur1_Ki = '" + BUFFER_list[169] + "',";
-                SQL += "ITP_PIDkoeff_kontur1_Kd = '" + BUFFER_list[170] + "',";
+                SQL += "ITP_tempYstavka_UPsrezka_tyst = '" + BUFFER_list[161].Replace(',', '.') + "',";
+                SQL += "ITP_tempYstavka_UPsrezka_tok = '" + BUFFER_list[162].Replace(',', '.') + "',";
+                SQL += "ITP_tempYstavka_Izlom_tyst = '" + BUFFER_list[163].Replace(',', '.') + "',";
+                SQL += "ITP_tempYstavka_Izlom_tok = '" + BUFFER_list[164].Replace(',', '.') + "',";
+                SQL += "ITP_tempYstavka_DOWNsrezka_tyst = '" + BUFFER_list[165].Replace(',', '.') + "',";
+                SQL += "ITP_tempYstavka_DOWNsrezka_tok = '" + BUFFER_list[166].Replace(',', '.') + "',";
+                SQL += "ITP_tempYstavka_GVS = '" + BUFFER_list[167].Replace(',', '.') + "',";
+                SQL += "ITP_PIDkoeff_kontur1_Kp = '" + BUFFER_list[168].Replace(',', '.') + "',";
+                SQL += "ITP_PIDkoeff_kontur1_Ki = '" + BUFFER_list[169].Replace(',', '.') + "',";
+                SQL += "ITP_PIDkoeff_kontur1_Kd = '" + BUFFER_list[170].Replace(',', '.') + "',";
                 SQL += "ITP_ParamR1on100 = '" + BUFFER_list[171] + "',";
-                SQL += "ITP_PIDkoeff_kontur2_Kp = '" + BUFFER_list[172] + "',";
-                SQL += "ITP_PIDkoeff_kontur2_Ki = '" + BUFFER_list[173] + "',";
-                SQL += "ITP_PIDkoeff_kontur2_Kd = '" + BUFFER_list[174] + "',";
+                SQL += "ITP_PIDkoeff_kontur2_Kp = '" + BUFFER_list[172].Replace(',', '.') + "',";
+                SQL += "ITP_PIDkoeff_kontur2_Ki = '" + BUFFER_list[173].Replace(',', '.') + "',";
+                SQL += "ITP_PIDkoeff_kontur2_Kd = '" + BUFFER_list[174].Replace(',', '.') + "',";
                 SQL += "ITP_ParamR2on100 = '" + BUFFER_list[175] + "',";
                 SQL += "GSM_login = '" + BUFFER_list[176] + "',";
                 SQL += "GSM_password = '" + BUFFER_list[177] + "',";

@@ -109,12 +109,14 @@ namespace Client.DeviceForms.Tordanex01
         /// </summary>
         public void Show_OptionDevice(ListView Option_RS485_View, ListView Option_GSM_View, ListView Option_Connection_View, ListView Option_TV_View, ListView Algoritm_TE_View, ListView Datch_ColdWater_View, ListView Datch_Temperatyra_View, ListView Datch_Davleniya_View, ListView Datch_Rasxoda_View, ListView INFO_View, PictureBox picture_FT, List<string> BUFFER_list)
         {
-            // When GSM is off, INFO_View rows 20 and 21 are not touched and keep whatever they
-            // held.
+            // When GSM is off, INFO_View rows 20 and 21 show "---", so the operator and phone of a
+            // device opened earlier do not stay in them.
             if (BUFFER_list[1] == "0")
             {
                 Option_GSM_View.Items[0].SubItems[2].Text = "Отключен";       //GSM
                 Option_GSM_View.Items[1].SubItems[2].Text = "---";
+                INFO_View.Items[20].SubItems[2].Text = "---";
+                INFO_View.Items[21].SubItems[2].Text = "---";
                 Option_GSM_View.Items[2].SubItems[2].Text = "---";
                 Option_GSM_View.Items[3].SubItems[2].Text = "---";
                 Option_GSM_View.Items[4].SubItems[2].Text = "---";
