@@ -103,11 +103,13 @@ namespace Client.DeviceForms.Tordanex01
                     case 4:
                         {
                             param = Get_id_Programs_from_name(Param_Box, Program.DeviceTordanex01Form.PRESENT_DATA.MicroPrograms).ToString();
+                            if (param == "-1") return;
                             break;
                         }
                     case 5:
                         {
                             param = Get_id_Programs_from_name(Param_Box, Program.DeviceTordanex01Form.PRESENT_DATA.BootPrograms).ToString();
+                            if (param == "-1") return;
                             break;
                         }
                     case 6:
@@ -150,8 +152,8 @@ namespace Client.DeviceForms.Tordanex01
                 }
             }
             MessageBox.Show("Ошибка в БД, обратитесь к администратору");
-            // Returning 0 does not stop the caller. The task is still inserted with param "0".
-            return 0;
+            // -1 makes the caller leave without inserting the task.
+            return -1;
         }
         /// <summary>
         /// Данные с даты в строку

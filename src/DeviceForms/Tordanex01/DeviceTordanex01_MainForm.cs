@@ -375,15 +375,15 @@ namespace Client.DeviceForms.Tordanex01
                 // Both the name and the client's group number are escaped before being concatenated.
                 // The groupNum filter limits the lookup to devices of the logged-in client's group.
                 // DATE_FORMAT with the EUR date format returns the seal date as text in day.month.year
-                // order, for example 05.03.2021. Convert.ToDateTime below parses that text with the
-                // current culture.
+                // order, for example 05.03.2021. DateTime.ParseExact below reads it in that order, whatever
+                // the current culture.
                 string CommandText = "SELECT city, street, housenumber, description, IsOplombirovan, DATE_FORMAT(OplombirovanDate, GET_FORMAT(DATE,'EUR')) As OplombirovanDate, status_description FROM `Tordanex-01_TV__logins_devices` WHERE name = '" + EscapeSql(DeviceName) + "' and groupNum = '" + EscapeSql(Program.InfoClient.groupNum) + "'";
                 List<Dictionary<string, object>> DeviceInfo = await Program.DBase.GetDataFromTordanexO1(CommandText);
                 string OplombirovanStr = "";
                 // The cast requires IsOplombirovan to arrive as a boxed int, not a byte, long or bool.
                 // The seal date is shown only when the flag is exactly 1. Because the query formats
                 // only the date part, the HH:mm part always prints as 00:00.
-                if ((int)DeviceInfo[0]["IsOplombirovan"] == 1) OplombirovanStr = " Опломбирован " + Convert.ToDateTime(DeviceInfo[0]["OplombirovanDate"]).ToString("dd.MM.yyyy HH:mm");
+                if ((int)DeviceInfo[0]["IsOplombirovan"] == 1) OplombirovanStr = " Опломбирован " + DateTime.ParseExact(DeviceInfo[0]["OplombirovanDate"].ToString(), "dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("dd.MM.yyyy HH:mm");
                 // The provisional caption set earlier is replaced with the address plus the seal text.
                 // Null columns are concatenated as empty strings.
                 Program.newMainForm.LabelOnSelectedLink.Text = DeviceInfo[0]["city"] + " " + DeviceInfo[0]["street"] + ", дом " + DeviceInfo[0]["housenumber"] + " " + DeviceInfo[0]["description"] + ": Тепловычислитель Аксиома-01 " + DeviceName + OplombirovanStr;

@@ -1963,7 +1963,7 @@ namespace Client.DeviceForms.Tordanex01
                     {
                         for (int j = 0; j < Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes.Count; j++)//поиск существующего часа дня месяца
                         {
-                            if (Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes[j].Text != S_Date.ToString("HH:mm")) continue;
+                            if (Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes[j].Text != (S_Date.ToString("HH:mm") == "00:00" ? "24:00" : S_Date.ToString("HH:mm"))) continue;
                             exist_NS2 = true;
                             n_exist_NS2 = j;
                             break;
