@@ -553,8 +553,9 @@ namespace Client
                                         break;
                                     case "Byte":
                                         byte[] ByteArray = (byte[])reader[mydatastructFieldInfo[i1].Name];
+                                        int ByteLenght = Marshal.SizeOf(fieldTypeInfo); // размер поля в байтах
                                         int CalcByte = 0;
-                                        while (CalcByte < ByteArray.Count() && CalcByte < Marshal.SizeOf(fieldTypeInfo)) // не больше размера поля
+                                        while (CalcByte < ByteArray.Count() && CalcByte < ByteLenght) // не больше размера поля
                                         {
                                             ((byte*)StructAddr)[Calc_struct] = ByteArray[CalcByte];
                                             Calc_struct++;
