@@ -23,8 +23,8 @@ namespace Client
             public byte Year;
         };
 
-        private static readonly string Сlients_DataSource = Properties.Settings.Default.DBServer + ",1433\\SQLEXPRESS";
-        private const string Сlients_Database = "DBClients";
+        private static readonly string Clients_DataSource = Properties.Settings.Default.DBServer + ",1433\\SQLEXPRESS";
+        private const string Clients_Database = "DBClients";
 
         private static readonly string Tordanex03_DataSource = Properties.Settings.Default.DBServer + ",1433\\SQLEXPRESS";
         private const string Tordanex03_Database = "DBTordanex03";
@@ -32,11 +32,11 @@ namespace Client
         private static readonly string Tordanex01_DataSource = Properties.Settings.Default.DBServer;
         private const string Tordanex01_Database = "myBASE";
 
-        public string СlientsConnectDBString;
+        public string ClientsConnectDBString;
         public string Tordanex03ConnectDBString;
         public string Tordanex01ConnectDBString;
 
-        public SqlConnection СlientsDBConnection; // для подключения к Clients
+        public SqlConnection ClientsDBConnection; // для подключения к Clients
         public MySqlConnection Tordanex01DBConnection; // для подключения к Tordanex0_1
         public SqlConnection Tordanex03DBConnection; // для подключения к Tordanex03 (utf8)
 
@@ -51,15 +51,15 @@ namespace Client
         // подключение к базам MS SQL, MySQL
         public bool OpenConnection(string DBlogin, string DBPassword)
         {
-            СlientsConnectDBString = "Data Source=";
-            СlientsConnectDBString += Сlients_DataSource;
-            СlientsConnectDBString += ";Initial Catalog=";
-            СlientsConnectDBString += Сlients_Database;
-            СlientsConnectDBString += ";User Id="; 
-            СlientsConnectDBString += DBlogin;
-            СlientsConnectDBString += ";Password="; 
-            СlientsConnectDBString += DBPassword;
-            СlientsConnectDBString += ";";
+            ClientsConnectDBString = "Data Source=";
+            ClientsConnectDBString += Clients_DataSource;
+            ClientsConnectDBString += ";Initial Catalog=";
+            ClientsConnectDBString += Clients_Database;
+            ClientsConnectDBString += ";User Id="; 
+            ClientsConnectDBString += DBlogin;
+            ClientsConnectDBString += ";Password="; 
+            ClientsConnectDBString += DBPassword;
+            ClientsConnectDBString += ";";
 
             Tordanex03ConnectDBString = "Data Source=";
             Tordanex03ConnectDBString += Tordanex03_DataSource;
@@ -81,10 +81,10 @@ namespace Client
             Tordanex01ConnectDBString += DBPassword;
             Tordanex01ConnectDBString += ";";
 
-            СlientsDBConnection = new SqlConnection(СlientsConnectDBString); // подключение к Clients (MS SQL)
+            ClientsDBConnection = new SqlConnection(ClientsConnectDBString); // подключение к Clients (MS SQL)
             try
             {
-                СlientsDBConnection.Open();
+                ClientsDBConnection.Open();
             }
             catch
             {
@@ -98,7 +98,7 @@ namespace Client
             }
             catch
             {
-                СlientsDBConnection.Close(); // при ошибке закрытие пред. соединений
+                ClientsDBConnection.Close(); // при ошибке закрытие пред. соединений
                 return false; // не удалось подключиться
             }
 
@@ -109,7 +109,7 @@ namespace Client
             }
             catch
             {
-                СlientsDBConnection.Close(); // при ошибке закрытие пред. соединений
+                ClientsDBConnection.Close(); // при ошибке закрытие пред. соединений
                 Tordanex03DBConnection.Close();
                 return false; // не удалось подключиться
             }
@@ -139,10 +139,10 @@ namespace Client
         {
             string SQL = "SELECT description, levelRight, groupNum, CanChangeQgvsQpereraschetValues, CanChangeHouseHistory FROM cl_logins WHERE name = @name";
 
-            SqlCommand СlientsDBCommand = new SqlCommand(SQL, СlientsDBConnection);
-            СlientsDBCommand.Parameters.AddWithValue("@name", (object)Program.InfoClient.login ?? "");
+            SqlCommand ClientsDBCommand = new SqlCommand(SQL, ClientsDBConnection);
+            ClientsDBCommand.Parameters.AddWithValue("@name", (object)Program.InfoClient.login ?? "");
 
-            SqlDataReader dataReader = СlientsDBCommand.ExecuteReader();
+            SqlDataReader dataReader = ClientsDBCommand.ExecuteReader();
             while (dataReader.Read())
             {
                 Program.InfoClient.description = dataReader.GetString(0);
@@ -159,9 +159,9 @@ namespace Client
         {
             List<Dictionary<string, object>> ListData = new List<Dictionary<string, object>>(); // данные из БД
 
-            SqlCommand СlientsDBCommand = new SqlCommand(SQL, СlientsDBConnection);
+            SqlCommand ClientsDBCommand = new SqlCommand(SQL, ClientsDBConnection);
 
-            SqlDataReader dataReader = СlientsDBCommand.ExecuteReader();
+            SqlDataReader dataReader = ClientsDBCommand.ExecuteReader();
             try // reader закрывается и при ошибке, иначе он занимает общее соединение
             {
                 while (dataReader.Read())
@@ -184,12 +184,12 @@ namespace Client
         // запрос данных со стороны сервера
         public void SendDataToClient(string SQL)
         {
-            SqlCommand СlientsDBCommand = new SqlCommand(SQL, СlientsDBConnection);
-            СlientsDBCommand.ExecuteNonQuery();
+            SqlCommand ClientsDBCommand = new SqlCommand(SQL, ClientsDBConnection);
+            ClientsDBCommand.ExecuteNonQuery();
         }
 
         // получение данных с БД Tordanex0.1
-        public async Task<List<Dictionary<string, object>>> GetDataFromTordanexO1(string SQL)
+        public async Task<List<Dictionary<string, object>>> GetDataFromTordanex01(string SQL)
         {
             List<Dictionary<string, object>> ListData = new List<Dictionary<string, object>>(); // данные из БД
 
@@ -235,7 +235,7 @@ namespace Client
         }
 
         // получение данных с БД Tordanex0.1 (для dtCurrentValues, dtPribor2Datchik)
-        public async Task<List<string>> GetDataFromTordanexO1_str_with_3thDATE(string SQL)
+        public async Task<List<string>> GetDataFromTordanex01_str_with_3thDATE(string SQL)
         {
             List<string> ListData = new List<string>(); // данные из БД
 
@@ -275,7 +275,7 @@ namespace Client
         }
 
         // получение данных с БД Tordanex0.1 (для всех кроме dtCurrentValues, dtPribor2Datchik и таблиц с данными по часам и темп. графиком)
-        public async Task<List<string>> GetDataFromTordanexO1_str_with_DATE(string SQL)
+        public async Task<List<string>> GetDataFromTordanex01_str_with_DATE(string SQL)
         {
             List<string> ListData = new List<string>(); // данные из БД
 
@@ -320,7 +320,7 @@ namespace Client
         }
 
         // отправка запроса SQL для записи данных в БД Tordanex0.1
-        public void SetDataToTordanexO1(string SQL)
+        public void SetDataToTordanex01(string SQL)
         {
             try
             {
@@ -334,7 +334,7 @@ namespace Client
         }
 
         // получение данных с БД Tordanex0.3 (utf8)
-        public List<Dictionary<string, object>> GetDataFromTordanexO3(string SQL)
+        public List<Dictionary<string, object>> GetDataFromTordanex03(string SQL)
         {
             List<Dictionary<string, object>> ListData = new List<Dictionary<string, object>>(); // данные из БД
             SqlDataReader dataReader = null;

@@ -48,7 +48,7 @@ namespace Client.DeviceForms
             Program.newMainForm.DeviceLoadLabel.Refresh();
             // Every value is escaped before being spliced into the SQL. The groupNum filter limits
             // the rows to the current client's group.
-            List<Dictionary<string, object>> data = Program.DBase.GetDataFromTordanexO3("SELECT name, city, street, housenumber, description, status_description, InstallDevice, ServiceDevice, status FROM sys_logins WHERE city = '" + MySqlHelper.EscapeString(City ?? "") + "' AND street = '" + MySqlHelper.EscapeString(StreetName ?? "") + "' AND housenumber = '" + MySqlHelper.EscapeString(ID_Device) + "' AND groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum) ?? "") + "'");
+            List<Dictionary<string, object>> data = Program.DBase.GetDataFromTordanex03("SELECT name, city, street, housenumber, description, status_description, InstallDevice, ServiceDevice, status FROM sys_logins WHERE city = '" + MySqlHelper.EscapeString(City ?? "") + "' AND street = '" + MySqlHelper.EscapeString(StreetName ?? "") + "' AND housenumber = '" + MySqlHelper.EscapeString(ID_Device) + "' AND groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum) ?? "") + "'");
 
             ListDevicesOnHouseView.BeginUpdate();
             try

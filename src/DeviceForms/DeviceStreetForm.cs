@@ -44,7 +44,7 @@ namespace Client.DeviceForms
                                "WHERE city = '" + MySqlHelper.EscapeString(City ?? "") + "' AND street = '" + MySqlHelper.EscapeString(StreetName ?? "") +
                                "' and groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum) ?? "") + "'";
 
-            List<Dictionary<string, object>> rows_select = Program.DBase.GetDataFromTordanexO3(sql_enter);
+            List<Dictionary<string, object>> rows_select = Program.DBase.GetDataFromTordanex03(sql_enter);
 
             // BeginUpdate holds back redrawing until EndUpdate, so the list is not repainted after
             // every added row.

@@ -52,7 +52,7 @@ namespace Client.MainForms
         // последняя погода города (DBClients)
         private List<Dictionary<string, object>> ReadWeather(string city)
         {
-            SqlCommand command = new SqlCommand("SELECT TOP 1 datetime, Temperatura, AtmPressure, Humidity, SpeedWind FROM cl_weather WHERE city = @city ORDER BY datetime DESC", Program.DBase.СlientsDBConnection);
+            SqlCommand command = new SqlCommand("SELECT TOP 1 datetime, Temperatura, AtmPressure, Humidity, SpeedWind FROM cl_weather WHERE city = @city ORDER BY datetime DESC", Program.DBase.ClientsDBConnection);
             command.Parameters.AddWithValue("@city", city);
             return ReadRows(command);
         }

@@ -79,7 +79,7 @@ namespace Client.MainForms
 		        "ORDER BY description";
              // When started from the UI thread, each await resumes there, so the ListView updates
              // below run on the UI thread.
-             List<Dictionary<string,object>> Tordanex01ListAllNSonToday = await Program.DBase.GetDataFromTordanexO1(CommandText);
+             List<Dictionary<string,object>> Tordanex01ListAllNSonToday = await Program.DBase.GetDataFromTordanex01(CommandText);
 
             ShowTordanex01_NSonToday(Tordanex01ListAllNSonToday, ShowNoticeCheckBox.Checked);
             // The counts are read after the lists are rebuilt, so they count event lines, not
@@ -106,7 +106,7 @@ namespace Client.MainForms
                 "";
              // Unlike the event query, this one has no status filter. Any device of the group with
              // an error row dated today is listed once.
-             List<Dictionary<string, object>> BadConnectionList = await Program.DBase.GetDataFromTordanexO1(CommandText);
+             List<Dictionary<string, object>> BadConnectionList = await Program.DBase.GetDataFromTordanex01(CommandText);
             ShowBadConnection(BadConnectionList);
             BadConnectionPage.Text = "Узлы учета с неустойчивой связью (" + (BadConnectionView.Items.Count) + ")";
 
@@ -145,7 +145,7 @@ namespace Client.MainForms
             // This fetches all active devices of the group. The loop below removes those that have
             // an info row dated today.
             string CommandText = "SELECT name,street,housenumber,description FROM `Tordanex-01_TV__logins_devices` WHERE groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum)) + "' and status = 1 ORDER BY street, housenumber, description";
-             List<Dictionary<string, object>> StringALLserviseList = await Program.DBase.GetDataFromTordanexO1(CommandText);
+             List<Dictionary<string, object>> StringALLserviseList = await Program.DBase.GetDataFromTordanex01(CommandText);
             CommandText =
                 "SELECT " +
                   "dev.name " +
@@ -164,7 +164,7 @@ namespace Client.MainForms
                 "";
              // Connected today means at least one info row with today's date. This list is only
              // used to remove names from the first one.
-             List<Dictionary<string, object>> ConnectionDeviceList = await Program.DBase.GetDataFromTordanexO1(CommandText);
+             List<Dictionary<string, object>> ConnectionDeviceList = await Program.DBase.GetDataFromTordanex01(CommandText);
              
             // Names are matched by exact string equality. After RemoveAt the next device has moved
             // to index i, so i-- makes the outer loop check it rather than skip it; break stops at
@@ -190,7 +190,7 @@ namespace Client.MainForms
                 // This picks the newest info row for the device: the latest date, and within that
                 // date the highest id. LastConnect joins that row's date and time with a space.
                 CommandText = "SELECT dev.name, dev.street, dev.housenumber, dev.description, CONCAT(inf.date, ' ' ,inf.time) as LastConnect, dev.ServiceDevice FROM `Tordanex-01_TV__logins_devices` dev, `Tordanex-01_TV__info_devices` inf WHERE dev.name = inf.name and dev.name = '" + deviceName + "' and inf.id = (SELECT id FROM `Tordanex-01_TV__info_devices` WHERE name = '" + deviceName + "' AND date = (SELECT MAX(date) FROM `Tordanex-01_TV__info_devices` WHERE name = '" + deviceName + "') ORDER BY id DESC Limit 1) Limit 1 ";
-                 List<Dictionary<string, object>> DeviceOnList = await Program.DBase.GetDataFromTordanexO1(CommandText);
+                 List<Dictionary<string, object>> DeviceOnList = await Program.DBase.GetDataFromTordanex01(CommandText);
                 // A device with no info row at all gets no result and is left out of the returned
                 // list.
                 if (DeviceOnList.Count != 0) DeviceListNotConnectToday.Add(DeviceOnList[0]);

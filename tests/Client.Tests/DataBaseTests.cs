@@ -8,7 +8,7 @@ namespace Client.Tests
 {
     public class DataBaseTests
     {
-        #region DBTordanex03 (SQL Server stand-in): GetDataFromTordanexO3, ReadDataBaseToFixedStruct, ReadDataBaseVaribleStruct
+        #region DBTordanex03 (SQL Server stand-in): GetDataFromTordanex03, ReadDataBaseToFixedStruct, ReadDataBaseVaribleStruct
 
         // таблица устройства по образцу A03_0001 с уникальным именем
         static string NewDeviceTable(string suffix)
@@ -19,20 +19,20 @@ namespace Client.Tests
         }
 
         [Fact]
-        public void GetDataFromTordanexO3ReturnsSysLoginsRowsAndNullOnABadStatement()
+        public void GetDataFromTordanex03ReturnsSysLoginsRowsAndNullOnABadStatement()
         {
             Ui.OpenDatabases();
             string dev = "db03_" + Guid.NewGuid().ToString("N").Substring(0, 10);
             Ui.Sql("DBTordanex03", "INSERT INTO sys_logins (name, city, street, housenumber, description, status_description, InstallDevice, ServiceDevice, status, IsOplombirovan, OplombirovanDevice, OplombirovanDate, groupNum) " +
                 "VALUES (@p0, 'Челябинск', 'Мира', '12а', 'Котельная', '', '', '', 2, 1, '', @p1, 7), (@p2, 'Челябинск', 'Мира', '14', '', '', '', '', 0, 0, '', NULL, 7)",
                 dev + "a", new DateTime(2024, 2, 3, 4, 5, 0), dev + "b");
-            List<Dictionary<string, object>> rows = Ui.Get(() => Program.DBase.GetDataFromTordanexO3(
+            List<Dictionary<string, object>> rows = Ui.Get(() => Program.DBase.GetDataFromTordanex03(
                 "SELECT name, street, housenumber, status, IsOplombirovan, OplombirovanDate FROM sys_logins WHERE name LIKE '" + dev + "%' ORDER BY name"));
             Assert.Equal(2, rows.Count);
             Assert.Equal(new object[] { dev + "a", "Мира", "12а", 2, 1, new DateTime(2024, 2, 3, 4, 5, 0) }, rows[0].Values);
             Assert.Equal("", rows[1]["OplombirovanDate"]); // NULL - пустая строка
 
-            Assert.Null(Ui.Get(() => Program.DBase.GetDataFromTordanexO3("SELECT name FROM no_such_table_" + dev)));
+            Assert.Null(Ui.Get(() => Program.DBase.GetDataFromTordanex03("SELECT name FROM no_such_table_" + dev)));
         }
 
         [Fact]
@@ -107,15 +107,15 @@ namespace Client.Tests
             string name = "rt_" + DateTime.Now.Ticks % 100000000;
             Ui.Run(async () =>
             {
-                Program.DBase.SetDataToTordanexO1("INSERT INTO `Tordanex-01_TV__Task_List` (id, name, task_id, param, state, date_Load, time_Load, date_Start, time_Start, date_End, time_End) VALUES ('', '" + name + "', 3, '12', 2, '2026-12-01', '10:20:30', '1989-05-08', '00:00:00', '1989-05-08', '00:00:00')");
-                var rows = await Program.DBase.GetDataFromTordanexO1("SELECT task_id, param, state FROM `Tordanex-01_TV__Task_List` WHERE name = '" + name + "'");
+                Program.DBase.SetDataToTordanex01("INSERT INTO `Tordanex-01_TV__Task_List` (id, name, task_id, param, state, date_Load, time_Load, date_Start, time_Start, date_End, time_End) VALUES ('', '" + name + "', 3, '12', 2, '2026-12-01', '10:20:30', '1989-05-08', '00:00:00', '1989-05-08', '00:00:00')");
+                var rows = await Program.DBase.GetDataFromTordanex01("SELECT task_id, param, state FROM `Tordanex-01_TV__Task_List` WHERE name = '" + name + "'");
                 Assert.Equal(3, rows.Single()["task_id"]);
                 Assert.Equal("12", rows.Single()["param"]);
-                var withDate = await Program.DBase.GetDataFromTordanexO1_str_with_DATE("SELECT date_Load, time_Load, param FROM `Tordanex-01_TV__Task_List` WHERE name = '" + name + "'");
+                var withDate = await Program.DBase.GetDataFromTordanex01_str_with_DATE("SELECT date_Load, time_Load, param FROM `Tordanex-01_TV__Task_List` WHERE name = '" + name + "'");
                 Assert.Equal(new[] { "01.12.2026 10:20:30", "12" }, withDate);
-                var threeDates = await Program.DBase.GetDataFromTordanexO1_str_with_3thDATE("SELECT date_Load, time_Load, date_Start, time_Start, date_End, time_End, state FROM `Tordanex-01_TV__Task_List` WHERE name = '" + name + "'");
+                var threeDates = await Program.DBase.GetDataFromTordanex01_str_with_3thDATE("SELECT date_Load, time_Load, date_Start, time_Start, date_End, time_End, state FROM `Tordanex-01_TV__Task_List` WHERE name = '" + name + "'");
                 Assert.Equal(new[] { "01.12.2026 10:20:30", "08.05.1989 00:00:00", "08.05.1989 00:00:00", "2" }, threeDates);
-                await Assert.ThrowsAsync<ArgumentException>(() => Program.DBase.GetDataFromTordanexO1("SELECT nothing FROM nowhere"));
+                await Assert.ThrowsAsync<ArgumentException>(() => Program.DBase.GetDataFromTordanex01("SELECT nothing FROM nowhere"));
             });
         }
 

@@ -124,7 +124,7 @@ namespace Client.DeviceForms.Tordanex01
                 // placeholder values.
                 string CommandText = "INSERT INTO `Tordanex-01_TV__Task_List`(id,name,task_id,param,state,date_Load,time_Load,date_Start,time_Start,date_End,time_End) " 
                                     + "VALUES('','" + MySqlHelper.EscapeString(Program.InfoSelectDevice.name ?? "") + "','" + task_id + "','" + MySqlHelper.EscapeString(param) + "','2',Now(),Now(),'1989-05-08', '00:00:00','1989-05-08', '00:00:00')";
-                Program.DBase.SetDataToTordanexO1(CommandText);
+                Program.DBase.SetDataToTordanex01(CommandText);
                 // The device's task list is reloaded before the dialog closes, so the new row is
                 // already shown.
                 await Program.DeviceTordanex01Form.LoadAllTask(Program.InfoSelectDevice.name);

@@ -2529,7 +2529,7 @@ namespace Client.DeviceForms.Tordanex01
             string deviceName = EscapeSql(Program.InfoSelectDevice.name);
             BUFFER_list = BUFFER_list.Select(v => EscapeSql(v)).ToList();
             SQL = "SELECT id FROM `Tordanex-01_TV__Task_List` WHERE name =\'" + deviceName + "\' and task_id = '9' and state = '2'";
-            var idHaveTask = await Program.DBase.GetDataFromTordanexO1(SQL);
+            var idHaveTask = await Program.DBase.GetDataFromTordanex01(SQL);
             if (idHaveTask.Count == 0)
             {
                 // Values follow list order from index 1. Indexes 1–4 are temperature, 5–8
@@ -2543,14 +2543,14 @@ namespace Client.DeviceForms.Tordanex01
                 }
                 SQL += BUFFER_list[BUFFER_list.Count() - 1].Replace(',', '.') + "')";
 
-                Program.DBase.SetDataToTordanexO1(SQL);
+                Program.DBase.SetDataToTordanex01(SQL);
                 SQL = "INSERT INTO `Tordanex-01_TV__Task_List`(id,name,task_id,param,state,date_Load,time_Load,date_Start,time_Start,date_End,time_End) VALUES('','" + deviceName + "','9','','2',Now(),Now(),'1989-05-08', '00:00:00','1989-05-08', '00:00:00')";
-                Program.DBase.SetDataToTordanexO1(SQL);
+                Program.DBase.SetDataToTordanex01(SQL);
             }
             else
             {
                 SQL = "UPDATE `Tordanex-01_TV__Task_List` SET date_Load = Now(), time_Load = Now() WHERE id = '" + idHaveTask[0]["id"] + "'";
-                Program.DBase.SetDataToTordanexO1(SQL);
+                Program.DBase.SetDataToTordanex01(SQL);
 
                 SQL = "UPDATE `Tordanex-01_TV__Set_CONTROLKoeff_device` SET date = Now(), time = Now(), ";
                 for (int i = 0; i < 4; i++)
@@ -2565,7 +2565,7 @@ namespace Client.DeviceForms.Tordanex01
                     SQL += "entalpiya_" + i + " = '" + BUFFER_list[i + 13].Replace(',', '.') + "',";
                 SQL += "entalpiya_3 = '" + BUFFER_list[16].Replace(',', '.');
                 SQL += "' WHERE name = '" + deviceName + "'";
-                Program.DBase.SetDataToTordanexO1(SQL);
+                Program.DBase.SetDataToTordanex01(SQL);
             }
             await Program.DeviceTordanex01Form.LoadAllTask(Program.InfoSelectDevice.name);
             await Program.DeviceTordanex01Form.LoadControlKoeff(Program.InfoSelectDevice.name);
@@ -2585,7 +2585,7 @@ namespace Client.DeviceForms.Tordanex01
             // escaped copy is used.
             BUFFER_list = BUFFER_list.Select(v => EscapeSql(v)).ToList();
             SQL = "SELECT id FROM `Tordanex-01_TV__Task_List` WHERE name =\'" + deviceName + "\' and task_id = '7' and state = '2'";
-            var idHaveTask = await Program.DBase.GetDataFromTordanexO1(SQL);
+            var idHaveTask = await Program.DBase.GetDataFromTordanex01(SQL);
             if (idHaveTask.Count == 0)
             {
                 // Values are matched to this column list by position, so the list order must
@@ -2602,14 +2602,14 @@ namespace Client.DeviceForms.Tordanex01
                 }
                 SQL += BUFFER_list[BUFFER_list.Count() - 1].Replace(',', '.') + "')";
 
-                Program.DBase.SetDataToTordanexO1(SQL);
+                Program.DBase.SetDataToTordanex01(SQL);
                 SQL = "INSERT INTO `Tordanex-01_TV__Task_List`(id,name,task_id,param,state,date_Load,time_Load,date_Start,time_Start,date_End,time_End) VALUES('','" + deviceName + "','7','','2',Now(),Now(),'1989-05-08', '00:00:00','1989-05-08', '00:00:00')";
-                Program.DBase.SetDataToTordanexO1(SQL);
+                Program.DBase.SetDataToTordanex01(SQL);
             }
             else
             {
                 SQL = "UPDATE `Tordanex-01_TV__Task_List` SET date_Load = Now(), time_Load = Now() WHERE id = '" + idHaveTask[0]["id"] + "'";
-                Program.DBase.SetDataToTordanexO1(SQL);
+                Program.DBase.SetDataToTordanex01(SQL);
 
                 // The update names only the columns the dialogs here can change. Calibration
                 // columns and others not listed keep what the pending row already holds.
@@ -2709,7 +2709,7 @@ namespace Client.DeviceForms.Tordanex01
                 SQL += "TV_login = '" + BUFFER_list[180] + "',";
                 SQL += "TV_password = '" + BUFFER_list[181];
                 SQL += "' WHERE name = '" + deviceName + "'";
-                Program.DBase.SetDataToTordanexO1(SQL);
+                Program.DBase.SetDataToTordanex01(SQL);
 
             }
 

@@ -30,7 +30,7 @@ namespace Client.DeviceForms.Tordanex01
                                     "ORDER BY id DESC";
             // With ORDER BY id DESC and no LIMIT, every info row for the device is returned,
             // newest id first.
-            List<string> ListInfoDevice = await Task.Run(() => Program.DBase.GetDataFromTordanexO1_str_with_3thDATE(CommandText));
+            List<string> ListInfoDevice = await Task.Run(() => Program.DBase.GetDataFromTordanex01_str_with_3thDATE(CommandText));
             if (ListInfoDevice.Count != 0)
             {
                 // This fills INFO_View before LoadOptions and the current readings write into it
@@ -53,7 +53,7 @@ namespace Client.DeviceForms.Tordanex01
                                     "WHERE name = '" + SafeDeviceName + "' " +
                                     "ORDER BY id DESC limit 1";
             // LIMIT 1 with ORDER BY id DESC keeps only the newest current-readings row.
-            List<string> TekyshieList = await Task.Run(() => Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText));
+            List<string> TekyshieList = await Task.Run(() => Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText));
             if (TekyshieList.Count != 0)
             {
                 Tekysh_pokaz_ERRORbox.Visible = false;
@@ -83,7 +83,7 @@ namespace Client.DeviceForms.Tordanex01
             // The subqueries pick the newest date, then the newest time within that date.
             // Comparing max(time) across all dates would pair an old time with the new date.
             // Several rows that share that exact date and time are all returned.
-            List<string> NakoplenList = await Task.Run(() => Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText));
+            List<string> NakoplenList = await Task.Run(() => Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText));
             if (NakoplenList.Count != 0)
             {
                 Nakoplen_pokaz_ERRORbox.Visible = false;
@@ -103,7 +103,7 @@ namespace Client.DeviceForms.Tordanex01
                                    "ORDER BY date DESC, time DESC " +
                                    "LIMIT 1;";
             // The newest date, and the newest hour on it, is taken by LIMIT 1.
-            List<string> ChasovueList = await Task.Run(() => Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText));
+            List<string> ChasovueList = await Task.Run(() => Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText));
             if (ChasovueList.Count != 0)
             {
                 Sredne_chasovue_ERRORbox.Visible = false;
@@ -122,7 +122,7 @@ namespace Client.DeviceForms.Tordanex01
                                    "WHERE name = '" + SafeDeviceName + "' " +
                                    "and date = (SELECT max(date) FROM `Tordanex-01_TV__Param_Sytochnue` WHERE name = '" + SafeDeviceName + "')";
             // Every daily row stamped with the newest date is returned, not just one.
-            List<string> SytochnueList = await Task.Run(() => Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText));
+            List<string> SytochnueList = await Task.Run(() => Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText));
             if (SytochnueList.Count != 0)
             {
                 Sytochnue_ERRORbox.Visible = false;
@@ -141,7 +141,7 @@ namespace Client.DeviceForms.Tordanex01
                                    "and date = (SELECT max(date) FROM `Tordanex-01_TV__Param_Mesyachnue` WHERE name = '" + SafeDeviceName + "')";
             // Every monthly row stamped with the newest date is returned, the same rule as the
             // daily section.
-            List<string> MesyachnueList = await Task.Run(() => Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText));
+            List<string> MesyachnueList = await Task.Run(() => Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText));
             if (MesyachnueList.Count != 0)
             {
                 Mesyachnue_ERRORbox.Visible = false;
@@ -161,21 +161,21 @@ namespace Client.DeviceForms.Tordanex01
             // The join keeps only programs whose Modification_device matches the device's login
             // row in the current group. If the device has no login row in this group, the list
             // comes back empty.
-            PRESENT_DATA.MicroPrograms = await Program.DBase.GetDataFromTordanexO1(CommandText);
+            PRESENT_DATA.MicroPrograms = await Program.DBase.GetDataFromTordanex01(CommandText);
             
             // Boot programs are filtered by the same join as the firmware list.
             CommandText = "SELECT t1.Program_id, t1.Program_name " +
                     "FROM `Tordanex-01_TV__BootPrograms` t1, `Tordanex-01_TV__logins_devices` t2 " +
                     "WHERE t1.Modification_device = t2.Modification_device and t2.name = '" + SafeDeviceName + "' and t2.groupNum = '" + SafeGroupNum + "'  " +
                     "ORDER BY t1.id";
-            PRESENT_DATA.BootPrograms = await Program.DBase.GetDataFromTordanexO1(CommandText);
+            PRESENT_DATA.BootPrograms = await Program.DBase.GetDataFromTordanex01(CommandText);
 
             // The task function list has no device filter, so it holds every task type for all
             // devices.
             CommandText = "SELECT t1.task_name, t1.task_type, t1.task_id " +
                     "FROM `Tordanex-01_TV__Task_Function` t1 " +
                     "ORDER BY t1.id";
-            PRESENT_DATA.Task_Function = await Program.DBase.GetDataFromTordanexO1(CommandText);
+            PRESENT_DATA.Task_Function = await Program.DBase.GetDataFromTordanex01(CommandText);
 
             //Отображение информации о задачах
             await LoadAllTask(DeviceName);
@@ -198,7 +198,7 @@ namespace Client.DeviceForms.Tordanex01
                                  "FROM `Tordanex-01_TV__Task_List` t1, `Tordanex-01_TV__Task_Function` t2 " +
                                  "WHERE t2.task_id = t1.task_id and t1.name = '" + SafeDeviceName + "' " +
                                  "ORDER BY t1.id";
-            PRESENT_DATA.Task_List = await Program.DBase.GetDataFromTordanexO1(CommandText);
+            PRESENT_DATA.Task_List = await Program.DBase.GetDataFromTordanex01(CommandText);
             // The list is stored in PRESENT_DATA before it is shown, so later code reads the same
             // rows that are on screen.
             PRESENT_DATA.Show_Tasks(TaskView, PRESENT_DATA.Task_List);
@@ -217,7 +217,7 @@ namespace Client.DeviceForms.Tordanex01
             // This first query only checks whether a row exists in Set_LoadTable_device for this
             // name and gets its id.
             string CommandText = "SELECT id FROM `Tordanex-01_TV__Set_LoadTable_device` WHERE name ='" + SafeDeviceName + "'";
-            List<Dictionary<string, object>> Info = await Task.Run(() => Program.DBase.GetDataFromTordanexO1(CommandText));
+            List<Dictionary<string, object>> Info = await Task.Run(() => Program.DBase.GetDataFromTordanex01(CommandText));
             if (Info.Count != 0)
             {
                 // This reads the row whose id came from the first query. That query has no ORDER
@@ -241,7 +241,7 @@ namespace Client.DeviceForms.Tordanex01
 
             // LOAD_table is a form field shared with the reading sections in LoadData. Reassigning
             // it here affects every later Show_POKAZ_param call.
-            LOAD_table = await Task.Run(() => Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText));
+            LOAD_table = await Task.Run(() => Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText));
             // The option pages are shown before the count check. The empty branch hides them
             // again.
             OptionsShowPage(true);

@@ -19,7 +19,7 @@ namespace Client.DeviceForms.Tordanex01
             // Escaped once and reused in every query built from the name.
             String EscapedName = MySql.Data.MySqlClient.MySqlHelper.EscapeString(DeviceName);
             String CommandText = "SELECT id FROM `Tordanex-01_TV__Set_CONTROLKoeff_device` WHERE name ='" + EscapedName + "'";
-            List<Dictionary<string, object>> Info = await Program.DBase.GetDataFromTordanexO1(CommandText);
+            List<Dictionary<string, object>> Info = await Program.DBase.GetDataFromTordanex01(CommandText);
             // A row in the Set_ table means coefficients queued for writing to the device. If one
             // exists, only its first id is used and the queued values are shown in place of the
             // latest values read from the device.
@@ -33,7 +33,7 @@ namespace Client.DeviceForms.Tordanex01
                 CommandText = "SELECT date,time,temperatura_0,temperatura_1,temperatura_2,temperatura_3,davlenie_0,davlenie_1,davlenie_2,davlenie_3,volume_0,volume_1,volume_2,volume_3,entalpiya_0,entalpiya_1,entalpiya_2,entalpiya_3 FROM `Tordanex-01_TV__CONTROLKoeff_device` WHERE name = '" + EscapedName + "' ORDER BY id DESC";
             }
     
-            CONTROLKoeff = await Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText);
+            CONTROLKoeff = await Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText);
             
             if (CONTROLKoeff.Count != 0)
             {
@@ -110,7 +110,7 @@ namespace Client.DeviceForms.Tordanex01
             // Saves the label text as the status description for the selected device. Unlike the
             // edit buttons, this does not go through the protection check.
             string setQuery = "UPDATE `Tordanex-01_TV__logins_devices` SET Status_description = '"+ MySql.Data.MySqlClient.MySqlHelper.EscapeString(Tordanex01StatusOfDeviceLabel.Text) +"' WHERE name = '" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(Program.InfoSelectDevice.name) + "';";
-            Program.DBase.SetDataToTordanexO1(setQuery);
+            Program.DBase.SetDataToTordanex01(setQuery);
         }
 
         private async void Tordanex01_TV_TabControl_SelectedIndexChanged(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace Client.DeviceForms.Tordanex01
                     Tordanex_IsMagazinLoad = true;
                     try
                     {
-                        List<Dictionary<string, object>> MagazinList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanexO1(CommandText); });
+                        List<Dictionary<string, object>> MagazinList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanex01(CommandText); });
                         // The tree is built in passes with levels 1, 3 and then 2. All passes read the
                         // same list.
                         PRESENT_DATA.Show_MAGAZINtree(Tordanex01_Magazin_tree, MagazinList, 1);
@@ -220,7 +220,7 @@ namespace Client.DeviceForms.Tordanex01
                     DT = DT.AddMonths(1);
 
                     CommandText = "SELECT date,time,t1,t2,t3,t4,tx,dto,dtg,tok,P1,P2,P3,P4,Px,dPo,dPg,Go1,Go2,Go3,Go4,Gox,Goo,Gog,Gm1,Gm2,Gm3,Gm4,Gmx,Gmo,Gmg,Qro,Qrg,time_work,energi_time_work_1,time_NOT_work,energi_time_NOT_work_1,energi_count_integrations_0,energi_count_integrations_1,ns,switch_temperatura,switch_davlenie,switch_rasxod,switch_rasxod_massa,switch_energi,switch_time,ActionsOnNS,ActionsOnSwitchOffPitanie,NS_temperatura,NS_davlenie,NS_rasxod,NS_energi_pitanie,temperatura_core, temperatura_count_integrations_0,temperatura_count_integrations_1,temperatura_count_integrations_2,temperatura_count_integrations_3,temperatura_count_integrations_4,temperatura_count_integrations_5,temperatura_count_integrations_6,temperatura_count_integrations_7,davlenie_count_integrations_0,davlenie_count_integrations_1,davlenie_count_integrations_2,davlenie_count_integrations_3,davlenie_count_integrations_4,davlenie_count_integrations_5,davlenie_count_integrations_6,obemnui_rasxod_count_integrations_0,obemnui_rasxod_count_integrations_1,obemnui_rasxod_count_integrations_2,obemnui_rasxod_count_integrations_3,obemnui_rasxod_count_integrations_4,obemnui_rasxod_count_integrations_5,obemnui_rasxod_count_integrations_6,massovui_rasxod_count_integrations_0,massovui_rasxod_count_integrations_1,massovui_rasxod_count_integrations_2,massovui_rasxod_count_integrations_3,massovui_rasxod_count_integrations_4,massovui_rasxod_count_integrations_5,massovui_rasxod_count_integrations_6,power_count_integrations,all_count_integrations FROM `Tordanex-01_TV__Param_Mesyachnue` WHERE name = '" + EscapedName + "' and date = '" + DT.ToString("yyyy-MM-dd") + "';";
-                    List<string> MesyachnueList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText); });
+                    List<string> MesyachnueList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText); });
                     // Any failure while presenting the rows falls back to the no-data view.
                     try
                     {
@@ -257,7 +257,7 @@ namespace Client.DeviceForms.Tordanex01
 
 
                     CommandText = "SELECT date,time,t1,t2,t3,t4,tx,dto,dtg,tok,P1,P2,P3,P4,Px,dPo,dPg,Go1,Go2,Go3,Go4,Gox,Goo,Gog,Gm1,Gm2,Gm3,Gm4,Gmx,Gmo,Gmg,Qro,Qrg,time_work,energi_time_work_1,time_NOT_work,energi_time_NOT_work_1,energi_count_integrations_0,energi_count_integrations_1,ns,switch_temperatura,switch_davlenie,switch_rasxod,switch_rasxod_massa,switch_energi,switch_time,ActionsOnNS,ActionsOnSwitchOffPitanie,NS_temperatura,NS_davlenie,NS_rasxod,NS_energi_pitanie,temperatura_core, temperatura_count_integrations_0,temperatura_count_integrations_1,temperatura_count_integrations_2,temperatura_count_integrations_3,temperatura_count_integrations_4,temperatura_count_integrations_5,temperatura_count_integrations_6,temperatura_count_integrations_7,davlenie_count_integrations_0,davlenie_count_integrations_1,davlenie_count_integrations_2,davlenie_count_integrations_3,davlenie_count_integrations_4,davlenie_count_integrations_5,davlenie_count_integrations_6,obemnui_rasxod_count_integrations_0,obemnui_rasxod_count_integrations_1,obemnui_rasxod_count_integrations_2,obemnui_rasxod_count_integrations_3,obemnui_rasxod_count_integrations_4,obemnui_rasxod_count_integrations_5,obemnui_rasxod_count_integrations_6,massovui_rasxod_count_integrations_0,massovui_rasxod_count_integrations_1,massovui_rasxod_count_integrations_2,massovui_rasxod_count_integrations_3,massovui_rasxod_count_integrations_4,massovui_rasxod_count_integrations_5,massovui_rasxod_count_integrations_6,power_count_integrations,all_count_integrations FROM `Tordanex-01_TV__Param_Sytochnue` WHERE name = '" + EscapedName + "' and date = '" + DT.ToString("yyyy-MM-dd") + "';";
-                    List<string> SytochnueList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText); });
+                    List<string> SytochnueList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText); });
                     try
                     {
                         if (SytochnueList.Count == 0)
@@ -295,7 +295,7 @@ namespace Client.DeviceForms.Tordanex01
 
 
                         CommandText = "SELECT date,time,time_work,energi_time_work_in_min_1,time_NOT_work,energi_time_NOT_work_in_min_1,V1,V2,V3,V4,Vx,Vo,Vg,M1,M2,M3,M4,Mx,Mo,Mg,Qo,Qg,switch_rasxod,switch_rasxod_massa,switch_energi,switch_time FROM `Tordanex-01_TV__Param_Summarnue` WHERE name = '" + EscapedName + "' and date = '" + DT.ToString("yyyy-MM-dd") + "';";
-                        List<string> NacoplenList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText); });
+                        List<string> NacoplenList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText); });
                         try
                         {
                             if (NacoplenList.Count == 0)
@@ -330,7 +330,7 @@ namespace Client.DeviceForms.Tordanex01
                         }
 
                         CommandText = "SELECT date,time,t1,t2,t3,t4,tx,dto,dtg,tok,P1,P2,P3,P4,Px,dPo,dPg,Go1,Go2,Go3,Go4,Gox,Goo,Gog,Gm1,Gm2,Gm3,Gm4,Gmx,Gmo,Gmg,Qro,Qrg,time_work,energi_time_work_1,time_NOT_work,energi_time_NOT_work_1,energi_count_integrations_0,energi_count_integrations_1,ns,switch_temperatura,switch_davlenie,switch_rasxod,switch_rasxod_massa,switch_energi,switch_time,ActionsOnNS,ActionsOnSwitchOffPitanie,NS_temperatura,NS_davlenie,NS_rasxod,NS_energi_pitanie,temperatura_core, temperatura_count_integrations_0,temperatura_count_integrations_1,temperatura_count_integrations_2,temperatura_count_integrations_3,temperatura_count_integrations_4,temperatura_count_integrations_5,temperatura_count_integrations_6,temperatura_count_integrations_7,davlenie_count_integrations_0,davlenie_count_integrations_1,davlenie_count_integrations_2,davlenie_count_integrations_3,davlenie_count_integrations_4,davlenie_count_integrations_5,davlenie_count_integrations_6,obemnui_rasxod_count_integrations_0,obemnui_rasxod_count_integrations_1,obemnui_rasxod_count_integrations_2,obemnui_rasxod_count_integrations_3,obemnui_rasxod_count_integrations_4,obemnui_rasxod_count_integrations_5,obemnui_rasxod_count_integrations_6,massovui_rasxod_count_integrations_0,massovui_rasxod_count_integrations_1,massovui_rasxod_count_integrations_2,massovui_rasxod_count_integrations_3,massovui_rasxod_count_integrations_4,massovui_rasxod_count_integrations_5,massovui_rasxod_count_integrations_6,power_count_integrations,all_count_integrations FROM `Tordanex-01_TV__Param_Chasovue_VIRTUAL` WHERE name = '" + EscapedName + "' and date = '" + DT.ToString("yyyy-MM-dd") + "' and time = '" + DT.ToString("HH:mm:ss") + "';";
-                        List<string> ChasovueList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanexO1_str_with_DATE(CommandText); });
+                        List<string> ChasovueList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText); });
                         try
                         {
                             if (ChasovueList.Count == 0)
@@ -411,14 +411,14 @@ namespace Client.DeviceForms.Tordanex01
             // tasks in the same order as Task_List.
             String TaskId = MySql.Data.MySqlClient.MySqlHelper.EscapeString(Convert.ToString(PRESENT_DATA.Task_List[TaskView.SelectedItems[0].Index]["id"]));
             String CommandText = "SELECT task_id FROM `Tordanex-01_TV__Task_List` WHERE id = '" + TaskId + "'";
-            List<Dictionary<string, object>> Task_id = await Program.DBase.GetDataFromTordanexO1(CommandText);
+            List<Dictionary<string, object>> Task_id = await Program.DBase.GetDataFromTordanex01(CommandText);
 
             // Task type 7 has a queued load table stored per device, so it is removed together
             // with the task.
             if (Task_id[0]["task_id"].ToString() == "7")
             {
                 CommandText = "DELETE FROM `Tordanex-01_TV__Set_LoadTable_device` WHERE name = '" + EscapedName + "'";
-                Program.DBase.SetDataToTordanexO1(CommandText);
+                Program.DBase.SetDataToTordanex01(CommandText);
             }
 
             // Task type 9 has queued control coefficients. Removing them makes LoadControlKoeff
@@ -426,12 +426,12 @@ namespace Client.DeviceForms.Tordanex01
             if (Task_id[0]["task_id"].ToString() == "9")
             {
                 CommandText = "DELETE FROM `Tordanex-01_TV__Set_CONTROLKoeff_device` WHERE name = '" + EscapedName + "'";
-                Program.DBase.SetDataToTordanexO1(CommandText);
+                Program.DBase.SetDataToTordanex01(CommandText);
             }
 
             // The task row is removed after its queued data.
             CommandText = "DELETE FROM `Tordanex-01_TV__Task_List` WHERE id = '" + TaskId + "'";
-            Program.DBase.SetDataToTordanexO1(CommandText);
+            Program.DBase.SetDataToTordanex01(CommandText);
 
             // All three views are reloaded because the deleted task can change what each of them
             // shows.

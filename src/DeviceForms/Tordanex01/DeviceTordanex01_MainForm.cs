@@ -378,7 +378,7 @@ namespace Client.DeviceForms.Tordanex01
                 // order, for example 05.03.2021. DateTime.ParseExact below reads it in that order, whatever
                 // the current culture.
                 string CommandText = "SELECT city, street, housenumber, description, IsOplombirovan, DATE_FORMAT(OplombirovanDate, GET_FORMAT(DATE,'EUR')) As OplombirovanDate, status_description FROM `Tordanex-01_TV__logins_devices` WHERE name = '" + EscapeSql(DeviceName) + "' and groupNum = '" + EscapeSql(Program.InfoClient.groupNum) + "'";
-                List<Dictionary<string, object>> DeviceInfo = await Program.DBase.GetDataFromTordanexO1(CommandText);
+                List<Dictionary<string, object>> DeviceInfo = await Program.DBase.GetDataFromTordanex01(CommandText);
                 string OplombirovanStr = "";
                 // The cast requires IsOplombirovan to arrive as a boxed int, not a byte, long or bool.
                 // The seal date is shown only when the flag is exactly 1. Because the query formats

@@ -52,7 +52,7 @@ namespace Client.DeviceForms.Tordanex03
                // year, month and day nodes. Add only appends, and ORDER BY sorts within one table
                // only. Each table name is the device name plus a fixed suffix.
                string command = "SELECT OnDateTime FROM " + DeviceName + "_ChasovueTable ORDER BY OnDateTime";
-            List<Dictionary<string, object>> dt_list = Program.DBase.GetDataFromTordanexO3(command);
+            List<Dictionary<string, object>> dt_list = Program.DBase.GetDataFromTordanex03(command);
             // A null result skips this table, and the tree is still built from the others.
             if (dt_list != null)
             {
@@ -63,7 +63,7 @@ namespace Client.DeviceForms.Tordanex03
             }
 
             command = "SELECT OnDateTime FROM " + DeviceName + "_SytochnueTable ORDER BY OnDateTime";
-            dt_list = Program.DBase.GetDataFromTordanexO3(command);
+            dt_list = Program.DBase.GetDataFromTordanex03(command);
             if (dt_list != null)
             {
                 for (int i = 0; i < dt_list.Count; i++)
@@ -73,7 +73,7 @@ namespace Client.DeviceForms.Tordanex03
             }
 
             command = "SELECT OnDateTime FROM " + DeviceName + "_MesyachnueTable ORDER BY OnDateTime";
-            dt_list = Program.DBase.GetDataFromTordanexO3(command);
+            dt_list = Program.DBase.GetDataFromTordanex03(command);
             if (dt_list != null)
             {
                 for (int i = 0; i < dt_list.Count; i++)
@@ -83,7 +83,7 @@ namespace Client.DeviceForms.Tordanex03
             }
 
             command = "SELECT OnDateTime FROM " + DeviceName + "_NacoplennueTable ORDER BY OnDateTime";
-            dt_list = Program.DBase.GetDataFromTordanexO3(command);
+            dt_list = Program.DBase.GetDataFromTordanex03(command);
             if (dt_list != null)
             {
                 for (int i = 0; i < dt_list.Count; i++)

@@ -102,7 +102,7 @@ namespace Client.DeviceForms.Tordanex03
             {
                 string sqlcommand = "SELECT city, street, housenumber, description, IsOplombirovan, OplombirovanDate, Status_description " +
                     "FROM sys_logins WHERE name = '" + EscapeSqlValue(DeviceName) + "' and groupNum = '" + EscapeSqlValue(Program.InfoClient.groupNum) + "'";
-                List<Dictionary<string, object>> InList = Program.DBase.GetDataFromTordanexO3(sqlcommand);
+                List<Dictionary<string, object>> InList = Program.DBase.GetDataFromTordanex03(sqlcommand);
                 string Opl = "";
                 // Expects at least one matching row with an int flag; an empty result throws here,
                 // and the finally below still re-enables the trees.
@@ -199,7 +199,7 @@ namespace Client.DeviceForms.Tordanex03
             // an empty table MAX gives NULL, no rows match and the loop is skipped.
             string sqlCommand = @"DECLARE @TranzactionNumber MONEY SELECT @TranzactionNumber = MAX(TranzactionNumber) From "+podsystemsTable+@"
                 SELECT id From "+podsystemsTable+ @" WHERE TranzactionNumber = @TranzactionNumber;";
-            List<Dictionary<string, object>> outList = Program.DBase.GetDataFromTordanexO3(sqlCommand);
+            List<Dictionary<string, object>> outList = Program.DBase.GetDataFromTordanex03(sqlCommand);
             if (outList == null) return false;
             for (int i = 0; i < outList.Count; i++)
             {
