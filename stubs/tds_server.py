@@ -409,7 +409,7 @@ class Handler(socketserver.BaseRequestHandler):
         return data
 
     def read_message(self):
-        ptype, data = None, b''
+        data = b''
         while True:
             head = self.recv_exact(8)
             ptype, status, length = head[0], head[1], struct.unpack('>H', head[2:4])[0]

@@ -12,7 +12,7 @@ static char *read_all(const char *path)
     FILE *f = fopen(path, "rb");
     long n;
     char *text;
-    if (!f) { text = calloc(1, 1); return text; }
+    if (!f) return calloc(1, 1);
     fseek(f, 0, SEEK_END); n = ftell(f); fseek(f, 0, SEEK_SET);
     text = calloc(1, n + 1);
     if (fread(text, 1, n, f) != (size_t)n) n = 0;
@@ -21,7 +21,7 @@ static char *read_all(const char *path)
     return text;
 }
 
-/* finds the line "key=..." in [section]; *line_start = start of that line, or the end of the section */
+/* returns the line "key=..." in [section], or NULL; then *section_end = where [section] ends (NULL when there is no such section) */
 static char *find_key(char *text, const char *section, const char *key, char **section_end)
 {
     char *p = text, *in = NULL;

@@ -1,9 +1,7 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Client.DeviceForms.Tordanex01;
-using MySql.Data.MySqlClient;
 using Xunit;
 
 namespace Client.Tests
@@ -51,7 +49,7 @@ namespace Client.Tests
                 Ui.Run(() =>
                 {
                     var dialog = Form.add_task;
-                    dialog.Task_Box.SelectedIndex = kind; // у задания с числом Value = 0 было ниже Minimum = 1
+                    dialog.Task_Box.SelectedIndex = kind; // у задания с числом Value ставится 1 (Minimum = 1)
                     if (kind == 1)
                     {
                         Find<DateTimePicker>(dialog, "Date_Picker").Value = new DateTime(2021, 5, 6);
