@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
@@ -18,11 +17,7 @@ namespace Client.DeviceForms.Tordanex01
         private TextBox[] global_text_box;
         private ComboBox[] global_combo_box;
         private Label[] global_Label;
-        private int global_int;
         private DateTimePicker[] global_date_time;
-        private System.Text.ASCIIEncoding encoder;
-        private ListView global_ListView;
-        private int index_Selected_ListView = 0;
 
         /// <summary>
         /// Fifteen slots per control kind is the ceiling for any one dialog; the largest dialog
@@ -34,7 +29,6 @@ namespace Client.DeviceForms.Tordanex01
             this.global_combo_box = new ComboBox[15];
             this.global_date_time = new DateTimePicker[15];
             this.global_Label = new Label[15];
-            this.encoder = new System.Text.ASCIIEncoding();
         }
 
         public void Edit_GSM_modem(ListView List_View, object sender, EventArgs e)
@@ -262,7 +256,6 @@ namespace Client.DeviceForms.Tordanex01
 
         public void Edit_ControlKoef_temperatura(ListView List_View, object sender, EventArgs e)
         {
-            string[] combobox_items = new string[2];
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
             for (int i = 0; i < 4; i++)
             {
@@ -288,7 +281,6 @@ namespace Client.DeviceForms.Tordanex01
 
         public void Edit_ControlKoef_davlenie(ListView List_View, object sender, EventArgs e)
         {
-            string[] combobox_items = new string[2];
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
             for (int i = 0; i < 4; i++)
             {
@@ -312,7 +304,6 @@ namespace Client.DeviceForms.Tordanex01
 
         public void Edit_ControlKoef_volume(ListView List_View, object sender, EventArgs e)
         {
-            string[] combobox_items = new string[2];
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
             for (int i = 0; i < 4; i++)
             {
@@ -336,7 +327,6 @@ namespace Client.DeviceForms.Tordanex01
 
         public void Edit_ControlKoef_entalpiya(ListView List_View, object sender, EventArgs e)
         {
-            string[] combobox_items = new string[2];
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
             for (int i = 0; i < 4; i++)
             {
@@ -389,20 +379,20 @@ namespace Client.DeviceForms.Tordanex01
 
         public void Edit_TV_settings(ListView List_View, object sender, EventArgs e)
         {
-            DateTimePicker new_dateTimePiker1 = new DateTimePicker();
+            DateTimePicker startHeat_picker = new DateTimePicker();
             // The year is needed only to build a DateTime; only day and month are shown ("dd
             // MMMM"). If the stored value cannot form a valid date, a fixed default is used
             // instead.
-            try { new_dateTimePiker1.Value = new DateTime(2014, Program.DeviceTordanex01Form.PRESENT_DATA.Convert_dateHex_To_int(Program.DeviceTordanex01Form.LOAD_table[130]), Program.DeviceTordanex01Form.PRESENT_DATA.Convert_dateHex_To_int(Program.DeviceTordanex01Form.LOAD_table[129])); }
-            catch { new_dateTimePiker1.Value = new DateTime(2014, 10, 1); }
-            new_dateTimePiker1.Format = DateTimePickerFormat.Custom;
-            new_dateTimePiker1.CustomFormat = "dd MMMM";
+            try { startHeat_picker.Value = new DateTime(2014, Program.DeviceTordanex01Form.PRESENT_DATA.Convert_dateHex_To_int(Program.DeviceTordanex01Form.LOAD_table[130]), Program.DeviceTordanex01Form.PRESENT_DATA.Convert_dateHex_To_int(Program.DeviceTordanex01Form.LOAD_table[129])); }
+            catch { startHeat_picker.Value = new DateTime(2014, 10, 1); }
+            startHeat_picker.Format = DateTimePickerFormat.Custom;
+            startHeat_picker.CustomFormat = "dd MMMM";
 
-            DateTimePicker new_dateTimePiker2 = new DateTimePicker();
-            try { new_dateTimePiker2.Value = new DateTime(2014, Program.DeviceTordanex01Form.PRESENT_DATA.Convert_dateHex_To_int(Program.DeviceTordanex01Form.LOAD_table[132]), Program.DeviceTordanex01Form.PRESENT_DATA.Convert_dateHex_To_int(Program.DeviceTordanex01Form.LOAD_table[131])); }
-            catch { new_dateTimePiker2.Value = new DateTime(2014, 4, 1); }
-            new_dateTimePiker2.Format = DateTimePickerFormat.Custom;
-            new_dateTimePiker2.CustomFormat = "dd MMMM";
+            DateTimePicker endHeat_picker = new DateTimePicker();
+            try { endHeat_picker.Value = new DateTime(2014, Program.DeviceTordanex01Form.PRESENT_DATA.Convert_dateHex_To_int(Program.DeviceTordanex01Form.LOAD_table[132]), Program.DeviceTordanex01Form.PRESENT_DATA.Convert_dateHex_To_int(Program.DeviceTordanex01Form.LOAD_table[131])); }
+            catch { endHeat_picker.Value = new DateTime(2014, 4, 1); }
+            endHeat_picker.Format = DateTimePickerFormat.Custom;
+            endHeat_picker.CustomFormat = "dd MMMM";
 
             string[] combobox_items = new string[20];
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
@@ -457,13 +447,13 @@ namespace Client.DeviceForms.Tordanex01
             Program.DeviceTordanex01Form.edit_data_form.ADD_label("Начало отопительного сезона");
 
             //Добавляем DateTimePiker
-            this.global_date_time[0] = Program.DeviceTordanex01Form.edit_data_form.ADD_datetime(new_dateTimePiker1);
+            this.global_date_time[0] = Program.DeviceTordanex01Form.edit_data_form.ADD_datetime(startHeat_picker);
 
             //Добавляем название строки
             Program.DeviceTordanex01Form.edit_data_form.ADD_label("Конец отопительного сезона");
 
             //Добавляем DateTimePiker
-            this.global_date_time[1] = Program.DeviceTordanex01Form.edit_data_form.ADD_datetime(new_dateTimePiker2);
+            this.global_date_time[1] = Program.DeviceTordanex01Form.edit_data_form.ADD_datetime(endHeat_picker);
 
             //Добавляем название строки
             Program.DeviceTordanex01Form.edit_data_form.ADD_label(List_View.Items[5].SubItems[1].Text);
@@ -554,7 +544,7 @@ namespace Client.DeviceForms.Tordanex01
         private void TV_settings_Click_OK(object sender, EventArgs e)
         {
             List<string> BUFFER_list = Program.DeviceTordanex01Form.LOAD_table;
-            bool test_omit = false;
+            bool omit_save = false;
 
             // Switching into mode 3 from another mode needs all four temperature and pressure
             // sensors on automatic, all flow meters off and all cold-water sources off. If any of
@@ -614,10 +604,9 @@ namespace Client.DeviceForms.Tordanex01
 
             // Leaving mode 3 cannot save the plain settings. The scheme has to be rebuilt, which
             // happens after the new mode is stored.
-            test_omit = false;
             if (BUFFER_list[6] == "3" && this.global_combo_box[0].SelectedIndex != 3)//выводим предупреждение
             {
-                test_omit = true;
+                omit_save = true;
             }
 
             // The mode is stored before the branches below, so they see the new mode.
@@ -662,7 +651,7 @@ namespace Client.DeviceForms.Tordanex01
             BUFFER_list[132] = Program.DeviceTordanex01Form.PRESENT_DATA.Convert_int_To_dateHex(this.global_date_time[1].Value.Month).ToString();
             BUFFER_list[105] = this.global_combo_box[4].SelectedIndex.ToString();
 
-            if (test_omit == false)
+            if (omit_save == false)
             {
                 SaveAndLoadLOADTABLE(BUFFER_list);
             }
@@ -730,7 +719,7 @@ namespace Client.DeviceForms.Tordanex01
         private void SI_FT_box_change(object sender, EventArgs e)
         {
             ComboBox combobox_sender = (ComboBox)sender;
-            string FT_index = this.global_combo_box[1].Text;
+            string FT_text = this.global_combo_box[1].Text;
             this.global_combo_box[1].Items.Clear();
             switch (combobox_sender.SelectedIndex)
             {
@@ -758,7 +747,7 @@ namespace Client.DeviceForms.Tordanex01
                     this.global_combo_box[1].Items.Add("0");
                     break;
             }
-            this.global_combo_box[1].Text = FT_index;
+            this.global_combo_box[1].Text = FT_text;
         }
 
         /// <summary>
@@ -981,7 +970,6 @@ namespace Client.DeviceForms.Tordanex01
         /// </summary>
         public void Edit_GSM_set_pass(ListView List_View, object sender, EventArgs e)
         {
-            this.global_ListView = List_View;
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
 
 
@@ -993,7 +981,7 @@ namespace Client.DeviceForms.Tordanex01
             this.global_text_box[1] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_NEW_textbox("", 3f, 8f);
 
             Program.DeviceTordanex01Form.edit_data_form.ADD_label("Повторите новый пароль:");
-            this.global_text_box[2] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_REPITE_textbox("", 3f, 8f);
+            this.global_text_box[2] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_REPEAT_textbox("", 3f, 8f);
 
             Program.DeviceTordanex01Form.edit_data_form.SHOW_form("Установить новый логин и пароль для GSM модема", GSM_set_pass_Click_OK);
         }
@@ -1009,7 +997,6 @@ namespace Client.DeviceForms.Tordanex01
 
         public void Edit_INF_set_new_pass(ListView List_View, object sender, EventArgs e)
         {
-            this.global_ListView = List_View;
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
 
 
@@ -1020,7 +1007,7 @@ namespace Client.DeviceForms.Tordanex01
             this.global_text_box[1] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_NEW_textbox("", 3f, 8f);
 
             Program.DeviceTordanex01Form.edit_data_form.ADD_label("Повторите новый пароль:");
-            this.global_text_box[2] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_REPITE_textbox("", 3f, 8f);
+            this.global_text_box[2] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_REPEAT_textbox("", 3f, 8f);
 
             Program.DeviceTordanex01Form.edit_data_form.SHOW_form("Установить новый логин и пароль для доступа к серверу", INF_set_new_pass_Click_OK);
         }
@@ -1035,7 +1022,6 @@ namespace Client.DeviceForms.Tordanex01
 
         public void Edit_TV_set_new_pass(ListView List_View, object sender, EventArgs e)
         {
-            this.global_ListView = List_View;
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
 
 
@@ -1046,7 +1032,7 @@ namespace Client.DeviceForms.Tordanex01
             this.global_text_box[1] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_NEW_textbox("", 3f, 8f);
 
             Program.DeviceTordanex01Form.edit_data_form.ADD_label("Повторите новый пароль:");
-            this.global_text_box[2] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_REPITE_textbox("", 3f, 8f);
+            this.global_text_box[2] = Program.DeviceTordanex01Form.edit_data_form.ADD_pass_REPEAT_textbox("", 3f, 8f);
 
             Program.DeviceTordanex01Form.edit_data_form.SHOW_form("Установить новый логин и пароль к тепловычислителю", TV_set_new_pass_Click_OK);
         }
@@ -1219,7 +1205,6 @@ namespace Client.DeviceForms.Tordanex01
         //Параметры -> Операции ИТП -> Уставка контура 2
         public void Edit_ITP_ystavka_Contur2(ListView List_View, object sender, EventArgs e)
         {
-            string[] combobox_items = new string[2];
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
 
             //Добавляем название строки
@@ -1235,7 +1220,6 @@ namespace Client.DeviceForms.Tordanex01
         //Параметры -> Операции ИТП -> Уставка контура 1
         public void Edit_ITP_ystavka_Contur1(ListView List_View, object sender, EventArgs e)
         {
-            string[] combobox_items = new string[2];
             Program.DeviceTordanex01Form.edit_data_form = new Edit_data_form();
 
             //Добавляем название строки
@@ -2450,7 +2434,7 @@ namespace Client.DeviceForms.Tordanex01
                     if ((BUFFER_list[6] != "3") && (BUFFER_list[119] == "20"))
                     {
                         Datchiki_rasxoda_Combo_box_change(global_combo_box[0], e);
-                    };
+                    }
                 }
                 else
                 {

@@ -53,7 +53,7 @@ namespace Client.DeviceForms.Tordanex01
             this.Save_but.TabIndex = 1;
             this.Save_but.Text = "Внести изменения";
             this.Save_but.UseVisualStyleBackColor = true;
-            this.Save_but.Click += new System.EventHandler(this.button1_ON_Click);
+            this.Save_but.Click += new System.EventHandler(this.Save_but_Click);
             // 
             // panel1
             // 

@@ -25,9 +25,7 @@ namespace Client.DeviceForms.Tordanex01
         public int Combo_boxes_Count = 0;//количество комбобоксов
         public int Datetime_Count = 0;
         public int Sub_Label_Count = 0;
-        EventHandler MAke_but_OK;
-
-        private delegate void MyDelegate(object sender, EventArgs e);
+        EventHandler Make_but_OK;
 
         //структура комбобокса
         private struct Combo_boxes
@@ -47,11 +45,6 @@ namespace Client.DeviceForms.Tordanex01
         private struct Labels
         {
             public Label labels;
-        }
-
-        private struct Sub_Labels
-        {
-            public Label Sub_labels;
         }
 
         //структура текстового поля
@@ -85,15 +78,14 @@ namespace Client.DeviceForms.Tordanex01
             // закрытие окна крестиком тоже освобождает ссылку на форму
             FormClosed += (s, e) => { if (Program.DeviceTordanex01Form.edit_data_form == this) Program.DeviceTordanex01Form.edit_data_form = null; };
         }
-        //закрытие формы
-        void button1_ON_Click(object sender, EventArgs e)
+        //сохранение и закрытие формы
+        void Save_but_Click(object sender, EventArgs e)
         {
-            if (button1_Click(sender, e))
+            if (Check_and_write_back(sender, e))
             {
                 // The caller's handler runs after the list view and labels already hold the new
                 // values.
-                MyDelegate dg = new MyDelegate(this.MAke_but_OK);
-                dg(sender, e);
+                Make_but_OK(sender, e);
                 // The reference is cleared before Dispose so the owner can open a new edit form
                 // later.
                 Program.DeviceTordanex01Form.edit_data_form = null;
@@ -120,7 +112,7 @@ namespace Client.DeviceForms.Tordanex01
         }
 
         //событие на нажатии кнопки
-        bool button1_Click(object sender, EventArgs e)
+        bool Check_and_write_back(object sender, EventArgs e)
         {
             string pass = "", pass2 = "";
             for (int i =0;i< Text_boxes_Count;i++)
@@ -140,8 +132,8 @@ namespace Client.DeviceForms.Tordanex01
                         case 1://checklimits
                             try
                             {
-                                Single dif = (Single)Convert.ToDouble(ST_Text_Boxes[i].texts.Text);
-                                if (dif> ST_Text_Boxes[i].max || dif< ST_Text_Boxes[i].min)
+                                Single value = (Single)Convert.ToDouble(ST_Text_Boxes[i].texts.Text);
+                                if (value> ST_Text_Boxes[i].max || value< ST_Text_Boxes[i].min)
                                 {
                                     MessageBox.Show("Введенное значение '" + ST_Text_Boxes[i].texts.Text + "' находиться вне диапазона (" + ST_Text_Boxes[i].min + ", "+ ST_Text_Boxes[i].max+")");
                                     return false;
@@ -352,11 +344,10 @@ namespace Client.DeviceForms.Tordanex01
             ST_Text_Boxes[Text_boxes_Count].min = min;
             ST_Text_Boxes[Text_boxes_Count].max = max;
             ST_Text_Boxes[Text_boxes_Count].type_input = 7;
-            TextBox a = ADD_textbox(text);
-            return a;
+            return ADD_textbox(text);
         }
         //функция добавления тексбокса с проверкой ввода повторного пароля
-        public TextBox ADD_pass_REPITE_textbox(string text, Single min, Single max)
+        public TextBox ADD_pass_REPEAT_textbox(string text, Single min, Single max)
         {
             ST_Text_Boxes[Text_boxes_Count].min = min;
             ST_Text_Boxes[Text_boxes_Count].max = max;
@@ -470,14 +461,10 @@ namespace Client.DeviceForms.Tordanex01
             // The caller must store this instance in Program.DeviceTordanex01Form.edit_data_form
             // before calling, because Show is called through that field.
             Program.DeviceTordanex01Form.edit_data_form.Show();
-            MAke_but_OK = Event_but_OK;
+            Make_but_OK = Event_but_OK;
 
         }
 
-        private void Form3_Load(object sender, EventArgs e)
-        {
-
-        }
         //закрыть дочернею форму
         private void Cancel_but_Click(object sender, EventArgs e)
         {
