@@ -6,10 +6,10 @@ namespace Client.DeviceForms.Tordanex03
     public class Converts
     {
         // строка из блока байт фиксированной длины: до первого нулевого байта или до конца блока
-        public unsafe string GetStringFromFixedBytes(sbyte* Bytes, int Lenght)
+        public unsafe string GetStringFromFixedBytes(sbyte* Bytes, int Length)
         {
             string Result = "";
-            for (int i = 0; i < Lenght && Bytes[i] != 0; i++)
+            for (int i = 0; i < Length && Bytes[i] != 0; i++)
             {
                 Result += (char)(byte)Bytes[i]; // байт записан в БД как символ (см. DataBase.ReadDataBaseToFixedStruct)
             }

@@ -20,8 +20,6 @@ namespace Client.DeviceForms.Tordanex03
         private ColumnHeader columnHeader1;
         private ColumnHeader columnHeader2;
         private Panel AlgoritmsPanelForAddAndXVS;
-        private Converts CONVERTS = new Converts();
-        private char[] Qchar = new[] { 'a', 'b', 'c', 'd', 'e', 'f' };
         private System.ComponentModel.IContainer components = null;
 
         public DeviceTordanex03_AlgoritmsForm()
@@ -132,10 +130,10 @@ namespace Client.DeviceForms.Tordanex03
         }
 
         // коды блока байт через пробел
-        private unsafe string GetBytes(byte* Bytes, int Lenght)
+        private unsafe string GetBytes(byte* Bytes, int Length)
         {
             string Result = "";
-            for (int i = 0; i < Lenght; i++) Result += Bytes[i] + " ";
+            for (int i = 0; i < Length; i++) Result += Bytes[i] + " ";
             return Result.Trim();
         }
 

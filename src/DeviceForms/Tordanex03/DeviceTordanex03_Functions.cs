@@ -1,7 +1,3 @@
-using System.Data.SqlClient;
-using System.Net.Sockets;
-using System.Windows.Forms;
-
 namespace Client.DeviceForms.Tordanex03
 {
     /// <summary>

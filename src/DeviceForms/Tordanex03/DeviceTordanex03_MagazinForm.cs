@@ -112,9 +112,6 @@ namespace Client.DeviceForms.Tordanex03
             int DayIndex = 0;
 
             bool hour_exist = false;
-            int HourIndex = 0;
-
-            int NevSit_node_id = 0;
 
             bool wasPrior24h = false;
 
@@ -198,7 +195,6 @@ namespace Client.DeviceForms.Tordanex03
                         if (ArxivTree.Nodes[YearIndex].Nodes[MonthIndex].Nodes[DayIndex].Nodes[i].Text == DT.ToString("HH:mm"))
                         {
                             hour_exist = true;
-                            HourIndex = i;
                             break;
                         }
                     }
@@ -207,7 +203,6 @@ namespace Client.DeviceForms.Tordanex03
                         if (ArxivTree.Nodes[YearIndex].Nodes[MonthIndex].Nodes[DayIndex].Nodes[i].Text == "24:00")
                         {
                             hour_exist = true;
-                            HourIndex = i;
                             break;
                         }
                     }
@@ -225,7 +220,6 @@ namespace Client.DeviceForms.Tordanex03
                         // this text and that parse must agree.
                         ArxivTree.Nodes[YearIndex].Nodes[MonthIndex].Nodes[DayIndex].Nodes.Add("24:00");
                     }
-                    HourIndex = ArxivTree.Nodes[YearIndex].Nodes[MonthIndex].Nodes[DayIndex].Nodes.Count - 1;
                 }
             }
 
@@ -233,7 +227,6 @@ namespace Client.DeviceForms.Tordanex03
             {
                 // только поставим
                 ArxivTree.Nodes[YearIndex].Nodes[MonthIndex].Nodes[DayIndex].Nodes.Add("Промежуточные накопленные показатели (24:00)");
-                NevSit_node_id = ArxivTree.Nodes[YearIndex].Nodes[MonthIndex].Nodes[DayIndex].Nodes.Count - 1;
             }
         }
 
@@ -290,7 +283,7 @@ namespace Client.DeviceForms.Tordanex03
                     NoDataInArxivLabel.Text = "Выберите месяц, число или время";
                     break;
 
-                case 1: // месячные
+                case MesyachnueRow: // месячные
 
                     int month_Year = Convert.ToInt32(this.ArxivTree.SelectedNode.Parent.Text);
                     // Month nodes are named with the current culture's "MMMM", so parsing must use
@@ -334,7 +327,7 @@ namespace Client.DeviceForms.Tordanex03
 
                     break;
 
-                case 2: // суточные
+                case SytochnueRow: // суточные
 
                     int day_Year = Convert.ToInt32(this.ArxivTree.SelectedNode.Parent.Parent.Text);
                     int day_Month = DateTime.ParseExact(this.ArxivTree.SelectedNode.Parent.Text, "MMMM", CultureInfo.CurrentCulture).Month;
@@ -373,7 +366,7 @@ namespace Client.DeviceForms.Tordanex03
                     }
                     break;
 
-                case 3: // часовые
+                case ChasovueRow: // часовые
                     int hour_Year = Convert.ToInt32(ArxivTree.SelectedNode.Parent.Parent.Parent.Text);
                     int hour_Month = DateTime.ParseExact(ArxivTree.SelectedNode.Parent.Parent.Text, "MMMM", CultureInfo.CurrentCulture).Month;
                     int hour_Day = Convert.ToInt32(this.ArxivTree.SelectedNode.Parent.Text);
@@ -418,23 +411,23 @@ namespace Client.DeviceForms.Tordanex03
                     }
                     break;
 
-                case 4: // Накопленные
-                    int Show_Year = Convert.ToInt32(ArxivTree.SelectedNode.Parent.Parent.Parent.Text);
-                    int Show_Month = DateTime.ParseExact(ArxivTree.SelectedNode.Parent.Parent.Text, "MMMM", CultureInfo.CurrentCulture).Month;
-                    int NakR_Day = Convert.ToInt32(this.ArxivTree.SelectedNode.Parent.Text);
-                    DateTime Show_DB_Day = new DateTime(Show_Year, Show_Month, NakR_Day, 0, 0, 0);
+                case NacoplennueRow: // Накопленные
+                    int nacopl_Year = Convert.ToInt32(ArxivTree.SelectedNode.Parent.Parent.Parent.Text);
+                    int nacopl_Month = DateTime.ParseExact(ArxivTree.SelectedNode.Parent.Parent.Text, "MMMM", CultureInfo.CurrentCulture).Month;
+                    int nacopl_Day = Convert.ToInt32(this.ArxivTree.SelectedNode.Parent.Text);
+                    DateTime nacopl_DB_Day = new DateTime(nacopl_Year, nacopl_Month, nacopl_Day, 0, 0, 0);
                     // The accumulated node hangs under the day before its stored midnight, so the
                     // key is that day plus one.
-                    Show_DB_Day = Show_DB_Day.AddDays(1); // т.к. месяца в базе данных следующим считаются
+                    nacopl_DB_Day = nacopl_DB_Day.AddDays(1); // т.к. месяца в базе данных следующим считаются
 
-                    object Nacoplennue = Program.DBase.ReadDataBaseToFixedStruct(
-                      DeviceName + "_NacoplennueTable WHERE OnDateTime='" + Show_DB_Day.ToString("yyyy-MM-ddTHH:mm:ss.000") + "'",
+                    object nacopl_Pokaz = Program.DBase.ReadDataBaseToFixedStruct(
+                      DeviceName + "_NacoplennueTable WHERE OnDateTime='" + nacopl_DB_Day.ToString("yyyy-MM-ddTHH:mm:ss.000") + "'",
                       typeof(Structures.SummarnueTable),
                       ReadArxivSummarnueTable,
                       Program.DBase.Tordanex03DBConnection);
-                    if (Nacoplennue != null)
+                    if (nacopl_Pokaz != null)
                     {
-                        ReadArxivSummarnueTable = (Structures.SummarnueTable)Nacoplennue;
+                        ReadArxivSummarnueTable = (Structures.SummarnueTable)nacopl_Pokaz;
 
                         Program.DeviceTordanex03Form.PokazaniyaForm.ShowItemsAndGroupsForSummarnuePokaz(
                             ArxivView,
@@ -461,7 +454,7 @@ namespace Client.DeviceForms.Tordanex03
                 case 0: // ничего не начальное окно
                     return;
 
-                case 1: // месячные
+                case MesyachnueRow: // месячные
 
                     Program.DeviceTordanex03Form.PokazaniyaForm.ShowItemsAndGroupsForPokaz(
                     ArxivView,
@@ -479,7 +472,7 @@ namespace Client.DeviceForms.Tordanex03
                     );//
                     break;
 
-                case 2: // суточные   
+                case SytochnueRow: // суточные   
                     Program.DeviceTordanex03Form.PokazaniyaForm.ShowItemsAndGroupsForPokaz(
                     ArxivView,
                     PodSystemComboBox.SelectedIndex,
@@ -497,7 +490,7 @@ namespace Client.DeviceForms.Tordanex03
 
                     break;
 
-                case 3: // часовые
+                case ChasovueRow: // часовые
                     Program.DeviceTordanex03Form.PokazaniyaForm.ShowItemsAndGroupsForPokaz(
                     ArxivView,
                     PodSystemComboBox.SelectedIndex,
@@ -514,7 +507,7 @@ namespace Client.DeviceForms.Tordanex03
                     );//
                     break;
 
-                case 4: // Нак-ых         
+                case NacoplennueRow: // Нак-ых         
                     Program.DeviceTordanex03Form.PokazaniyaForm.ShowItemsAndGroupsForSummarnuePokaz(
                     ArxivView,
                     PodSystemComboBox.SelectedIndex,

@@ -144,11 +144,10 @@ namespace Client.DeviceForms.Tordanex03
 			{
 				// The year is fixed because only day and month are shown. 2014 is not a leap year,
 				// so 29 February throws, as does a month or day of 0.
-				DateTime HeatStartDateTime = new DateTime(2014, (int)thermoOptions.StartHeatdate.Month, (int)thermoOptions.StartHeatdate.Day);
+				DateTime HeatStartDateTime = new DateTime(2014, thermoOptions.StartHeatdate.Month, thermoOptions.StartHeatdate.Day);
 				Option_TV_View.Items[3].SubItems[2].Text = "С " + HeatStartDateTime.ToString("dd MMMM");
-				DateTime HeatEndDateTime = new DateTime(2014, (int)thermoOptions.EndHeatdate.Month, (int)thermoOptions.EndHeatdate.Day);
-				string text = Option_TV_View.Items[3].SubItems[2].Text;
-				Option_TV_View.Items[3].SubItems[2].Text = text + " по " + HeatEndDateTime.ToString("dd MMMM");
+				DateTime HeatEndDateTime = new DateTime(2014, thermoOptions.EndHeatdate.Month, thermoOptions.EndHeatdate.Day);
+				Option_TV_View.Items[3].SubItems[2].Text += " по " + HeatEndDateTime.ToString("dd MMMM");
 			}
 			catch
 			{
@@ -196,11 +195,10 @@ namespace Client.DeviceForms.Tordanex03
 				}
 				OptionGSMView.Items[2].SubItems[2].Text = this.GET_timeconnect_from_num(notSecurityOptionsTable.GSM_timeconnect);
 			}
-			// The table is a local copy, so taking the buffer address needs no pinning. The
-			// lengths 28, 6 and 12 are the byte counts read from each field.
-			Option_Connection_View.Items[0].SubItems[2].Text = this.CONVERTS.GetStringFromFixedBytes(&notSecurityOptionsTable.INF_IP.FixedElementField, 28);
-			Option_Connection_View.Items[1].SubItems[2].Text = this.CONVERTS.GetStringFromFixedBytes(&notSecurityOptionsTable.INF_port.FixedElementField, 6);
-			Option_Connection_View.Items[2].SubItems[2].Text = this.CONVERTS.GetStringFromFixedBytes(&notSecurityOptionsTable.INF_Login.FixedElementField, 12);
+			// The table is a local copy, so taking the buffer address needs no pinning.
+			Option_Connection_View.Items[0].SubItems[2].Text = this.CONVERTS.GetStringFromFixedBytes(&notSecurityOptionsTable.INF_IP.FixedElementField, Structures.INF_IP_MAXLen);
+			Option_Connection_View.Items[1].SubItems[2].Text = this.CONVERTS.GetStringFromFixedBytes(&notSecurityOptionsTable.INF_port.FixedElementField, Structures.INF_port_MAXLen);
+			Option_Connection_View.Items[2].SubItems[2].Text = this.CONVERTS.GetStringFromFixedBytes(&notSecurityOptionsTable.INF_Login.FixedElementField, Structures.INF_Login_MAXLen);
 			// The mask is a constant, so it never reveals the stored password or its length.
 			Option_Connection_View.Items[3].SubItems[2].Text = "**********";
 		}

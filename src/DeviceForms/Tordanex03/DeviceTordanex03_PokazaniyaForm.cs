@@ -124,17 +124,17 @@ namespace Client.DeviceForms.Tordanex03
             View.Items.Add(new ListViewItem(new string[] { "", Name, Value, Ed }, ItemGroup));
         }
 
-        private unsafe string[] Floats(float* Values, int Lenght)
+        private unsafe string[] Floats(float* Values, int Length)
         {
-            string[] Result = new string[Lenght];
-            for (int i = 0; i < Lenght; i++) Result[i] = Values[i].ToString();
+            string[] Result = new string[Length];
+            for (int i = 0; i < Length; i++) Result[i] = Values[i].ToString();
             return Result;
         }
 
-        private unsafe string[] Doubles(double* Values, int Lenght)
+        private unsafe string[] Doubles(double* Values, int Length)
         {
-            string[] Result = new string[Lenght];
-            for (int i = 0; i < Lenght; i++) Result[i] = Values[i].ToString();
+            string[] Result = new string[Length];
+            for (int i = 0; i < Length; i++) Result[i] = Values[i].ToString();
             return Result;
         }
     }
