@@ -188,7 +188,7 @@ CREATE TABLE IF NOT EXISTS A03_0001_podsystemaychetaty (
     UseTemperatAndDavlenColdWater INT NOT NULL
 );
 
--- Reference sample of ConfigurationVaribleString (format: DeviceTordanex03_PokazaniyaForm.PriparePokazViewFromConfigurationString)
+-- Reference sample of ConfigurationVaribleString (format: DeviceTordanex03_PokazaniyaForm.PreparePokazViewFromConfigurationString)
 INSERT IGNORE INTO A03_0001_configurationVarible (id, datetime, ConfigurationVaribleString) VALUES (1, '2024-01-01 00:00:00',
 'MesyachnueTemperatura=1,2,3
 MesyachnueDavlenie=1,2

@@ -21,13 +21,13 @@ namespace Client.MainForms
         public MainForm()
         {
             InitializeComponent();
-            DeviceTordanex03_MainForm.AddFromToPage(statisticForm, StatisticPage);
-            DeviceTordanex03_MainForm.AddFromToPage(Program.NSForm, NSPage);
-            DeviceTordanex03_MainForm.AddFromToPage(streetForm, DevicePageTabControl.TabPages[0]);
-            DeviceTordanex03_MainForm.AddFromToPage(houseForm, DevicePageTabControl.TabPages[1]);
-            DeviceTordanex03_MainForm.AddFromToPage(Program.DeviceTordanex01Form, DevicePageTabControl.TabPages[2]);
-            DeviceTordanex03_MainForm.AddFromToPage(KaratForm, DevicePageTabControl.TabPages[3]);
-            DeviceTordanex03_MainForm.AddFromToPage(Program.DeviceTordanex03Form, DevicePageTabControl.TabPages[4]);
+            DeviceTordanex03_MainForm.AddFormToPage(statisticForm, StatisticPage);
+            DeviceTordanex03_MainForm.AddFormToPage(Program.NSForm, NSPage);
+            DeviceTordanex03_MainForm.AddFormToPage(streetForm, DevicePageTabControl.TabPages[0]);
+            DeviceTordanex03_MainForm.AddFormToPage(houseForm, DevicePageTabControl.TabPages[1]);
+            DeviceTordanex03_MainForm.AddFormToPage(Program.DeviceTordanex01Form, DevicePageTabControl.TabPages[2]);
+            DeviceTordanex03_MainForm.AddFormToPage(KaratForm, DevicePageTabControl.TabPages[3]);
+            DeviceTordanex03_MainForm.AddFormToPage(Program.DeviceTordanex03Form, DevicePageTabControl.TabPages[4]);
         }
 
         // чтение строк запроса

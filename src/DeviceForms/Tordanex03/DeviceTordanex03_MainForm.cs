@@ -43,15 +43,15 @@ namespace Client.DeviceForms.Tordanex03
 
         private void DeviceTordanex03Form_Load(object sender, EventArgs e)
         {
-            AddFromToPage(InformationForm, InfoTabPage);
-            AddFromToPage(PokazaniyaForm, PokazaniyaTabPage);
-            AddFromToPage(AlgoritmsForm, AlgoritmTabPage);
-            AddFromToPage(MagazinForm, MagazinTabPage);
-            AddFromToPage(OptionsForm, OptionTabPage);
-            AddFromToPage(DatchikiForm, DatchikiTabPage);
+            AddFormToPage(InformationForm, InfoTabPage);
+            AddFormToPage(PokazaniyaForm, PokazaniyaTabPage);
+            AddFormToPage(AlgoritmsForm, AlgoritmTabPage);
+            AddFormToPage(MagazinForm, MagazinTabPage);
+            AddFormToPage(OptionsForm, OptionTabPage);
+            AddFormToPage(DatchikiForm, DatchikiTabPage);
         }
 
-        public static void AddFromToPage(Form FR,TabPage TP)
+        public static void AddFormToPage(Form FR,TabPage TP)
         {
             // A form must stop being top-level before it can be added to another control's
             // Controls, or WinForms throws.
@@ -124,8 +124,8 @@ namespace Client.DeviceForms.Tordanex03
                     {
                         Tordanex03_TV_TabControl.TabPages.RemoveAt(Tordanex03_TV_TabControl.TabPages.IndexOf(ServiceTabPage));
                     }
-                    Tordanex01_ChangeStatusDevice.Visible = false;
-                    Tordanex01StatusOfDeviceLabel.Enabled = false;
+                    Tordanex03_ChangeStatusDevice.Visible = false;
+                    Tordanex03StatusOfDeviceLabel.Enabled = false;
                 }
                 if (Program.InfoClient.levelRight == 1)
                 {
@@ -137,8 +137,8 @@ namespace Client.DeviceForms.Tordanex03
                     {
                         Tordanex03_TV_TabControl.TabPages.Add(ServiceTabPage);
                     }
-                    Tordanex01_ChangeStatusDevice.Visible = true;
-                    Tordanex01StatusOfDeviceLabel.Enabled = true;
+                    Tordanex03_ChangeStatusDevice.Visible = true;
+                    Tordanex03StatusOfDeviceLabel.Enabled = true;
                 }
                 // On failure the load box stays visible and shows the no-data text instead of hiding.
                 if (LoadData(DeviceName) == true)
@@ -216,7 +216,7 @@ namespace Client.DeviceForms.Tordanex03
             InformationForm.ShowInformation();
             InformationForm.ShowStatus();
 
-            PokazaniyaForm.PriparePokazViewFromConfigurationString();
+            PokazaniyaForm.PreparePokazViewFromConfigurationString();
             AlgoritmsForm.AlgoritmsLoadAllPodsystemsTY();
             AlgoritmsForm.ShowColdWaterOptions();
             OptionsForm.ShowOptions();
@@ -248,10 +248,10 @@ namespace Client.DeviceForms.Tordanex03
         private System.Windows.Forms.TabPage OptionTabPage;
         private System.Windows.Forms.TabPage ServiceTabPage;
         private System.Windows.Forms.TabPage AlgoritmTabPage;
-        private System.Windows.Forms.Panel Tordanex01PanelInInfo;
-        private System.Windows.Forms.Panel PanelTordanex01ForStatusOfDeviceLabel;
-        private System.Windows.Forms.TextBox Tordanex01StatusOfDeviceLabel;
-        private System.Windows.Forms.Button Tordanex01_ChangeStatusDevice;
+        private System.Windows.Forms.Panel Tordanex03PanelInInfo;
+        private System.Windows.Forms.Panel PanelTordanex03ForStatusOfDeviceLabel;
+        private System.Windows.Forms.TextBox Tordanex03StatusOfDeviceLabel;
+        private System.Windows.Forms.Button Tordanex03_ChangeStatusDevice;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.TabPage DatchikiTabPage;
 
@@ -289,16 +289,16 @@ namespace Client.DeviceForms.Tordanex03
             this.Del_New_Task = new System.Windows.Forms.Button();
             this.Add_task_button = new System.Windows.Forms.Button();
             this.ServiceTabPage = new System.Windows.Forms.TabPage();
-            this.Tordanex01PanelInInfo = new System.Windows.Forms.Panel();
-            this.PanelTordanex01ForStatusOfDeviceLabel = new System.Windows.Forms.Panel();
-            this.Tordanex01StatusOfDeviceLabel = new System.Windows.Forms.TextBox();
-            this.Tordanex01_ChangeStatusDevice = new System.Windows.Forms.Button();
+            this.Tordanex03PanelInInfo = new System.Windows.Forms.Panel();
+            this.PanelTordanex03ForStatusOfDeviceLabel = new System.Windows.Forms.Panel();
+            this.Tordanex03StatusOfDeviceLabel = new System.Windows.Forms.TextBox();
+            this.Tordanex03_ChangeStatusDevice = new System.Windows.Forms.Button();
             this.label14 = new System.Windows.Forms.Label();
             this.Tordanex03_TV_TabControl.SuspendLayout();
             this.TaskTabPage.SuspendLayout();
             this.panel3.SuspendLayout();
-            this.Tordanex01PanelInInfo.SuspendLayout();
-            this.PanelTordanex01ForStatusOfDeviceLabel.SuspendLayout();
+            this.Tordanex03PanelInInfo.SuspendLayout();
+            this.PanelTordanex03ForStatusOfDeviceLabel.SuspendLayout();
             this.SuspendLayout();
             // 
             // iList1
@@ -538,51 +538,51 @@ namespace Client.DeviceForms.Tordanex03
             this.ServiceTabPage.Text = "Сервис";
             this.ServiceTabPage.UseVisualStyleBackColor = true;
             // 
-            // Tordanex01PanelInInfo
+            // Tordanex03PanelInInfo
             // 
-            this.Tordanex01PanelInInfo.Controls.Add(this.PanelTordanex01ForStatusOfDeviceLabel);
-            this.Tordanex01PanelInInfo.Controls.Add(this.Tordanex01_ChangeStatusDevice);
-            this.Tordanex01PanelInInfo.Controls.Add(this.label14);
-            this.Tordanex01PanelInInfo.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.Tordanex01PanelInInfo.Location = new System.Drawing.Point(0, 598);
-            this.Tordanex01PanelInInfo.Margin = new System.Windows.Forms.Padding(0);
-            this.Tordanex01PanelInInfo.Name = "Tordanex01PanelInInfo";
-            this.Tordanex01PanelInInfo.Size = new System.Drawing.Size(990, 25);
-            this.Tordanex01PanelInInfo.TabIndex = 41;
+            this.Tordanex03PanelInInfo.Controls.Add(this.PanelTordanex03ForStatusOfDeviceLabel);
+            this.Tordanex03PanelInInfo.Controls.Add(this.Tordanex03_ChangeStatusDevice);
+            this.Tordanex03PanelInInfo.Controls.Add(this.label14);
+            this.Tordanex03PanelInInfo.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.Tordanex03PanelInInfo.Location = new System.Drawing.Point(0, 598);
+            this.Tordanex03PanelInInfo.Margin = new System.Windows.Forms.Padding(0);
+            this.Tordanex03PanelInInfo.Name = "Tordanex03PanelInInfo";
+            this.Tordanex03PanelInInfo.Size = new System.Drawing.Size(990, 25);
+            this.Tordanex03PanelInInfo.TabIndex = 41;
             // 
-            // PanelTordanex01ForStatusOfDeviceLabel
+            // PanelTordanex03ForStatusOfDeviceLabel
             // 
-            this.PanelTordanex01ForStatusOfDeviceLabel.BackColor = System.Drawing.Color.White;
-            this.PanelTordanex01ForStatusOfDeviceLabel.Controls.Add(this.Tordanex01StatusOfDeviceLabel);
-            this.PanelTordanex01ForStatusOfDeviceLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.PanelTordanex01ForStatusOfDeviceLabel.Location = new System.Drawing.Point(54, 0);
-            this.PanelTordanex01ForStatusOfDeviceLabel.Name = "PanelTordanex01ForStatusOfDeviceLabel";
-            this.PanelTordanex01ForStatusOfDeviceLabel.Padding = new System.Windows.Forms.Padding(0, 7, 6, 0);
-            this.PanelTordanex01ForStatusOfDeviceLabel.Size = new System.Drawing.Size(773, 25);
-            this.PanelTordanex01ForStatusOfDeviceLabel.TabIndex = 7;
+            this.PanelTordanex03ForStatusOfDeviceLabel.BackColor = System.Drawing.Color.White;
+            this.PanelTordanex03ForStatusOfDeviceLabel.Controls.Add(this.Tordanex03StatusOfDeviceLabel);
+            this.PanelTordanex03ForStatusOfDeviceLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PanelTordanex03ForStatusOfDeviceLabel.Location = new System.Drawing.Point(54, 0);
+            this.PanelTordanex03ForStatusOfDeviceLabel.Name = "PanelTordanex03ForStatusOfDeviceLabel";
+            this.PanelTordanex03ForStatusOfDeviceLabel.Padding = new System.Windows.Forms.Padding(0, 7, 6, 0);
+            this.PanelTordanex03ForStatusOfDeviceLabel.Size = new System.Drawing.Size(773, 25);
+            this.PanelTordanex03ForStatusOfDeviceLabel.TabIndex = 7;
             // 
-            // Tordanex01StatusOfDeviceLabel
+            // Tordanex03StatusOfDeviceLabel
             // 
-            this.Tordanex01StatusOfDeviceLabel.BackColor = System.Drawing.Color.White;
-            this.Tordanex01StatusOfDeviceLabel.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.Tordanex01StatusOfDeviceLabel.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.Tordanex01StatusOfDeviceLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.Tordanex01StatusOfDeviceLabel.Location = new System.Drawing.Point(0, 7);
-            this.Tordanex01StatusOfDeviceLabel.Margin = new System.Windows.Forms.Padding(0, 3, 0, 0);
-            this.Tordanex01StatusOfDeviceLabel.MaxLength = 150;
-            this.Tordanex01StatusOfDeviceLabel.Name = "Tordanex01StatusOfDeviceLabel";
-            this.Tordanex01StatusOfDeviceLabel.Size = new System.Drawing.Size(767, 13);
-            this.Tordanex01StatusOfDeviceLabel.TabIndex = 7;
+            this.Tordanex03StatusOfDeviceLabel.BackColor = System.Drawing.Color.White;
+            this.Tordanex03StatusOfDeviceLabel.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.Tordanex03StatusOfDeviceLabel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.Tordanex03StatusOfDeviceLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.Tordanex03StatusOfDeviceLabel.Location = new System.Drawing.Point(0, 7);
+            this.Tordanex03StatusOfDeviceLabel.Margin = new System.Windows.Forms.Padding(0, 3, 0, 0);
+            this.Tordanex03StatusOfDeviceLabel.MaxLength = 150;
+            this.Tordanex03StatusOfDeviceLabel.Name = "Tordanex03StatusOfDeviceLabel";
+            this.Tordanex03StatusOfDeviceLabel.Size = new System.Drawing.Size(767, 13);
+            this.Tordanex03StatusOfDeviceLabel.TabIndex = 7;
             // 
-            // Tordanex01_ChangeStatusDevice
+            // Tordanex03_ChangeStatusDevice
             // 
-            this.Tordanex01_ChangeStatusDevice.Dock = System.Windows.Forms.DockStyle.Right;
-            this.Tordanex01_ChangeStatusDevice.Location = new System.Drawing.Point(827, 0);
-            this.Tordanex01_ChangeStatusDevice.Name = "Tordanex01_ChangeStatusDevice";
-            this.Tordanex01_ChangeStatusDevice.Size = new System.Drawing.Size(163, 25);
-            this.Tordanex01_ChangeStatusDevice.TabIndex = 8;
-            this.Tordanex01_ChangeStatusDevice.Text = "Изменить статус";
-            this.Tordanex01_ChangeStatusDevice.UseVisualStyleBackColor = true;
+            this.Tordanex03_ChangeStatusDevice.Dock = System.Windows.Forms.DockStyle.Right;
+            this.Tordanex03_ChangeStatusDevice.Location = new System.Drawing.Point(827, 0);
+            this.Tordanex03_ChangeStatusDevice.Name = "Tordanex03_ChangeStatusDevice";
+            this.Tordanex03_ChangeStatusDevice.Size = new System.Drawing.Size(163, 25);
+            this.Tordanex03_ChangeStatusDevice.TabIndex = 8;
+            this.Tordanex03_ChangeStatusDevice.Text = "Изменить статус";
+            this.Tordanex03_ChangeStatusDevice.UseVisualStyleBackColor = true;
             // 
             // label14
             // 
@@ -602,16 +602,16 @@ namespace Client.DeviceForms.Tordanex03
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(990, 623);
             this.Controls.Add(this.Tordanex03_TV_TabControl);
-            this.Controls.Add(this.Tordanex01PanelInInfo);
+            this.Controls.Add(this.Tordanex03PanelInInfo);
             this.Name = "DeviceTordanex03_MainForm";
             this.Text = "DeviceTordanex03Form";
             this.Load += new System.EventHandler(this.DeviceTordanex03Form_Load);
             this.Tordanex03_TV_TabControl.ResumeLayout(false);
             this.TaskTabPage.ResumeLayout(false);
             this.panel3.ResumeLayout(false);
-            this.Tordanex01PanelInInfo.ResumeLayout(false);
-            this.PanelTordanex01ForStatusOfDeviceLabel.ResumeLayout(false);
-            this.PanelTordanex01ForStatusOfDeviceLabel.PerformLayout();
+            this.Tordanex03PanelInInfo.ResumeLayout(false);
+            this.PanelTordanex03ForStatusOfDeviceLabel.ResumeLayout(false);
+            this.PanelTordanex03ForStatusOfDeviceLabel.PerformLayout();
             this.ResumeLayout(false);
         }
         #endregion

@@ -23,7 +23,7 @@ namespace Client.DeviceForms.Tordanex03
         }
 
         // разбор строки конфигурации и вывод текущих и суммарных показаний
-        public void PriparePokazViewFromConfigurationString()
+        public void PreparePokazViewFromConfigurationString()
         {
             foreach (FieldInfo Field in GetType().GetFields()) // сброс настроек прошлого устройства
             {
