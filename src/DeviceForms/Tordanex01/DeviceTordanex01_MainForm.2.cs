@@ -59,7 +59,7 @@ namespace Client.DeviceForms.Tordanex01
                 Tekysh_pokaz_ERRORbox.Visible = false;
                 // Each section copies its columns from the original view before filling it. Every
                 // block passes its own view, copy and group trio.
-                PRESENT_DATA.Copy_collums_from_original(Tordanex01_Tekysh_pokazView, Tordanex01_Tekysh_pokaz_COPY, Tordanex01_Tekysh_pokaz_GROUP);
+                PRESENT_DATA.Copy_columns_from_original(Tordanex01_Tekysh_pokazView, Tordanex01_Tekysh_pokaz_COPY, Tordanex01_Tekysh_pokaz_GROUP);
                 // Only this section passes true, false as the two flags. The hourly section passes
                 // false, true and the daily and monthly sections pass false, false.
                 PRESENT_DATA.Show_POKAZ_param(LOAD_table, Tordanex01_Tekysh_pokazView, TekyshieList, true, false);
@@ -87,7 +87,7 @@ namespace Client.DeviceForms.Tordanex01
             if (NakoplenList.Count != 0)
             {
                 Nakoplen_pokaz_ERRORbox.Visible = false;
-                PRESENT_DATA.Copy_collums_from_original(Tordanex01_SummView, Tordanex01_Summ_COPY, Tordanex01_Summ_GROUP);
+                PRESENT_DATA.Copy_columns_from_original(Tordanex01_SummView, Tordanex01_Summ_COPY, Tordanex01_Summ_GROUP);
                 PRESENT_DATA.Show_nakoplen_param(Tordanex01_SummView, NakoplenList);
             }
             else
@@ -107,7 +107,7 @@ namespace Client.DeviceForms.Tordanex01
             if (ChasovueList.Count != 0)
             {
                 Sredne_chasovue_ERRORbox.Visible = false;
-                PRESENT_DATA.Copy_collums_from_original(Tordanex01_Sredne_chasovue_View, Tordanex01_Sredne_chasovue_COPY, Tordanex01_Sredne_chasovue_GROUP);
+                PRESENT_DATA.Copy_columns_from_original(Tordanex01_Sredne_chasovue_View, Tordanex01_Sredne_chasovue_COPY, Tordanex01_Sredne_chasovue_GROUP);
                 PRESENT_DATA.Show_POKAZ_param(LOAD_table, Tordanex01_Sredne_chasovue_View, ChasovueList, false, true);
             }
             else
@@ -126,7 +126,7 @@ namespace Client.DeviceForms.Tordanex01
             if (SytochnueList.Count != 0)
             {
                 Sytochnue_ERRORbox.Visible = false;
-                PRESENT_DATA.Copy_collums_from_original(Tordanex01_SytochnueView, Tordanex01_Sytochnue_COPY, Tordanex01_Sytochnue_GROUP);
+                PRESENT_DATA.Copy_columns_from_original(Tordanex01_SytochnueView, Tordanex01_Sytochnue_COPY, Tordanex01_Sytochnue_GROUP);
                 PRESENT_DATA.Show_POKAZ_param(LOAD_table, Tordanex01_SytochnueView, SytochnueList, false, false);
             }
             else
@@ -145,7 +145,7 @@ namespace Client.DeviceForms.Tordanex01
             if (MesyachnueList.Count != 0)
             {
                 Mesyachnue_ERRORbox.Visible = false;
-                PRESENT_DATA.Copy_collums_from_original(Tordanex01_MesyachnueView, Tordanex01_Mesyachnue_COPY, Tordanex01_Mesyachnue_GROUP);
+                PRESENT_DATA.Copy_columns_from_original(Tordanex01_MesyachnueView, Tordanex01_Mesyachnue_COPY, Tordanex01_Mesyachnue_GROUP);
                 PRESENT_DATA.Show_POKAZ_param(LOAD_table, Tordanex01_MesyachnueView, MesyachnueList, false, false);
             }
             else

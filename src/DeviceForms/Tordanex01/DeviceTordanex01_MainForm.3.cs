@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Client;
 
 
 
@@ -179,8 +178,6 @@ namespace Client.DeviceForms.Tordanex01
             String EscapedName = MySql.Data.MySqlClient.MySqlHelper.EscapeString(Program.InfoSelectDevice.name);
 
             TreeView Tree = (TreeView)sender;
-            List<List<String>> buffer = new List<List<String>>();
-            List<String> data_list = new List<String>();
             DateTime DT;
             // Tree depth decides what is shown: 0 is a year (placeholder only), 1 a month, 2 a
             // day, and 3 either an hour or the accumulated-totals node. The Parent chains below
@@ -230,7 +227,7 @@ namespace Client.DeviceForms.Tordanex01
                         }
                         else
                         {
-                            PRESENT_DATA.Copy_collums_from_original(Tordanex01_Magazin_View_for_tree, Tordanex01_Mesyachnue_COPY, Tordanex01_Mesyachnue_GROUP);
+                            PRESENT_DATA.Copy_columns_from_original(Tordanex01_Magazin_View_for_tree, Tordanex01_Mesyachnue_COPY, Tordanex01_Mesyachnue_GROUP);
                             // Copies the monthly column layout and groups from the template list
                             // before filling rows, so the shared list view matches this archive
                             // type.
@@ -266,7 +263,7 @@ namespace Client.DeviceForms.Tordanex01
                         }
                         else
                         {
-                            PRESENT_DATA.Copy_collums_from_original(Tordanex01_Magazin_View_for_tree, Tordanex01_Sytochnue_COPY, Tordanex01_Sytochnue_GROUP);
+                            PRESENT_DATA.Copy_columns_from_original(Tordanex01_Magazin_View_for_tree, Tordanex01_Sytochnue_COPY, Tordanex01_Sytochnue_GROUP);
                             PRESENT_DATA.Show_POKAZ_param(LOAD_table, Tordanex01_Magazin_View_for_tree, SytochnueList, false, false);
                         }
                     }
@@ -295,17 +292,17 @@ namespace Client.DeviceForms.Tordanex01
 
 
                         CommandText = "SELECT date,time,time_work,energi_time_work_in_min_1,time_NOT_work,energi_time_NOT_work_in_min_1,V1,V2,V3,V4,Vx,Vo,Vg,M1,M2,M3,M4,Mx,Mo,Mg,Qo,Qg,switch_rasxod,switch_rasxod_massa,switch_energi,switch_time FROM `Tordanex-01_TV__Param_Summarnue` WHERE name = '" + EscapedName + "' and date = '" + DT.ToString("yyyy-MM-dd") + "';";
-                        List<string> NacoplenList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText); });
+                        List<string> NakoplenList = await System.Threading.Tasks.Task.Run(() => { return Program.DBase.GetDataFromTordanex01_str_with_DATE(CommandText); });
                         try
                         {
-                            if (NacoplenList.Count == 0)
+                            if (NakoplenList.Count == 0)
                             {
                                 PRESENT_DATA.Show_WithOut_data(Tordanex01_Magazin_View_for_tree);
                             }
                             else
                             {
-                                PRESENT_DATA.Copy_collums_from_original(Tordanex01_Magazin_View_for_tree, Tordanex01_Summ_COPY, Tordanex01_Summ_GROUP);
-                                PRESENT_DATA.Show_nakoplen_param(Tordanex01_Magazin_View_for_tree, NacoplenList);
+                                PRESENT_DATA.Copy_columns_from_original(Tordanex01_Magazin_View_for_tree, Tordanex01_Summ_COPY, Tordanex01_Summ_GROUP);
+                                PRESENT_DATA.Show_nakoplen_param(Tordanex01_Magazin_View_for_tree, NakoplenList);
                             }
                         }
                         catch
@@ -339,7 +336,7 @@ namespace Client.DeviceForms.Tordanex01
                             }
                             else
                             {
-                                PRESENT_DATA.Copy_collums_from_original(Tordanex01_Magazin_View_for_tree, Tordanex01_Sredne_chasovue_COPY, Tordanex01_Sredne_chasovue_GROUP);
+                                PRESENT_DATA.Copy_columns_from_original(Tordanex01_Magazin_View_for_tree, Tordanex01_Sredne_chasovue_COPY, Tordanex01_Sredne_chasovue_GROUP);
                                 // Only the hourly view passes true as the last flag. Monthly and
                                 // daily views pass false.
                                 PRESENT_DATA.Show_POKAZ_param(LOAD_table, Tordanex01_Magazin_View_for_tree, ChasovueList, false, true);

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Threading.Tasks;
 using MySql.Data.MySqlClient;
 
@@ -271,7 +270,7 @@ namespace Client.DeviceForms.Tordanex01
                 // Clone detaches the copy from the view, so the snapshot keeps the design-time
                 // rows and captions even after the live items are overwritten with loaded
                 // readings. Mono's Clone drops the group (.NET keeps it), so it is set back on the
-                // copy, which Copy_collums_from_original reads.
+                // copy, which Copy_columns_from_original reads.
                 Tordanex01_Tekysh_pokaz_COPY[h] = (ListViewItem)Tordanex01_Tekysh_pokazView.Items[h].Clone();
                 Tordanex01_Tekysh_pokaz_GROUP[h] = Tordanex01_Tekysh_pokazView.Items[h].Group;
                 Tordanex01_Tekysh_pokaz_COPY[h].Group = Tordanex01_Tekysh_pokaz_GROUP[h];

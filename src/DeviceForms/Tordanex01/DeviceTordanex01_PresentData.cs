@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Linq;
-using System.Resources;
-using System.Drawing;
 
 namespace Client.DeviceForms.Tordanex01
 {
@@ -607,7 +605,7 @@ namespace Client.DeviceForms.Tordanex01
         {
             int step1 = (datehex / 16);
             int step2 = (step1 * 10);
-            int step3 = (int)Math.Round((double)step2 * 1.6);
+            int step3 = (int)Math.Round(step2 * 1.6);
             return step2 + (datehex - step3);
         }
         /// <summary>
@@ -619,7 +617,7 @@ namespace Client.DeviceForms.Tordanex01
             int datehex = Convert.ToInt32(datehexStr);
             int step1 = (datehex / 16);
             int step2 = (step1 * 10);
-            int step3 = (int)Math.Round((double)step2 * 1.6);
+            int step3 = (int)Math.Round(step2 * 1.6);
             return step2 + (datehex - step3);
         }
         /// <summary>
@@ -638,7 +636,7 @@ namespace Client.DeviceForms.Tordanex01
         /// the groups by header, and gives each item a blank first cell followed by copies of the
         /// original subitem texts.
         /// </summary>
-        public void Copy_collums_from_original(ListView LV, ListViewItem[] OriginalLVI, ListViewGroup[] OriginalGroup)
+        public void Copy_columns_from_original(ListView LV, ListViewItem[] OriginalLVI, ListViewGroup[] OriginalGroup)
         {
             LV.BeginUpdate();
 
@@ -689,8 +687,8 @@ namespace Client.DeviceForms.Tordanex01
             try { VALUE = Convert.ToByte(value); }//если значение в строке выходит за предел byte - функция возвращает false, т.е. ошибку
             catch { return false; }
             // Math.Pow returns a double; the cast to byte is exact for bit numbers 0..7.
-            var ResConvert = (byte)Math.Pow(2.0D, number);
-            if ((VALUE & ResConvert) == ResConvert) return true;
+            var mask = (byte)Math.Pow(2.0D, number);
+            if ((VALUE & mask) == mask) return true;
             else return false;
         }
         /// <summary>
@@ -937,28 +935,28 @@ namespace Client.DeviceForms.Tordanex01
             // Removal must come after the fill, because the fill writes by position and needs
             // every row present. Masked channels were written as "" for exactly this step.
             for (int i = 0; i < listview.Items.Count; i++) if (listview.Items[i].SubItems[2].Text == "") { listview.Items.RemoveAt(i); i = -1; }
-            int RES_TRM = Convert.ToInt32(LOAD_table[6]);//количество пункт. уч.
-            string VERSION = BUFFER_list[0];
-            byte[] Columns_0X00 = new byte[8];//темп
-            byte[] Columns_0X01 = new byte[7];//давлен
-            byte[] Columns_0X02 = new byte[7];//объем расх
-            byte[] Columns_0X03 = new byte[7];//масов расх
+            int work_function = Convert.ToInt32(LOAD_table[6]);
+            string datetime = BUFFER_list[0];
+            byte[] temperatura_count_integrations = new byte[8];//темп
+            byte[] davlenie_count_integrations = new byte[7];//давлен
+            byte[] obemnui_rasxod_count_integrations = new byte[7];//объем расх
+            byte[] massovui_rasxod_count_integrations = new byte[7];//масов расх
             int[] energy_count_integrations = new int[2];//энергия
             // Convert.ToByte and Convert.ToInt32 throw on text that is not a number in range.
             for (int i = 0; i < 2; i++) energy_count_integrations[i] = Convert.ToInt32(BUFFER_list[36 + i]);
-            for (int i = 0; i < 8; i++) Columns_0X00[i] = Convert.ToByte(BUFFER_list[52 + i]);
-            for (int i = 0; i < 7; i++) Columns_0X01[i] = Convert.ToByte(BUFFER_list[60 + i]);
-            for (int i = 0; i < 7; i++) Columns_0X02[i] = Convert.ToByte(BUFFER_list[67 + i]);
-            for (int i = 0; i < 7; i++) Columns_0X03[i] = Convert.ToByte(BUFFER_list[74 + i]);
-            byte fn = Convert.ToByte(BUFFER_list[81]); // номер фун
-            byte work_function = Convert.ToByte(BUFFER_list[82]); // номер алгоритма ФТ
+            for (int i = 0; i < 8; i++) temperatura_count_integrations[i] = Convert.ToByte(BUFFER_list[52 + i]);
+            for (int i = 0; i < 7; i++) davlenie_count_integrations[i] = Convert.ToByte(BUFFER_list[60 + i]);
+            for (int i = 0; i < 7; i++) obemnui_rasxod_count_integrations[i] = Convert.ToByte(BUFFER_list[67 + i]);
+            for (int i = 0; i < 7; i++) massovui_rasxod_count_integrations[i] = Convert.ToByte(BUFFER_list[74 + i]);
+            byte power_count_integrations = Convert.ToByte(BUFFER_list[81]);
+            byte all_count_integrations = Convert.ToByte(BUFFER_list[82]);
 
-            byte NS = Convert.ToByte(BUFFER_list[45]);
-            byte NS_temp = Convert.ToByte(BUFFER_list[46]);
-            byte NS_pres = Convert.ToByte(BUFFER_list[47]);
-            byte NS_rash = Convert.ToByte(BUFFER_list[48]);
-            byte NS_en = Convert.ToByte(BUFFER_list[49]);
-            byte NS_other = Convert.ToByte(BUFFER_list[50]);
+            byte ActionsOnNS = Convert.ToByte(BUFFER_list[45]);
+            byte ActionsOnSwitchOffPitanie = Convert.ToByte(BUFFER_list[46]);
+            byte NS_temperatura = Convert.ToByte(BUFFER_list[47]);
+            byte NS_davlenie = Convert.ToByte(BUFFER_list[48]);
+            byte NS_rasxod = Convert.ToByte(BUFFER_list[49]);
+            byte NS_energi = Convert.ToByte(BUFFER_list[50]);
 
             //для аксиомы01 от её построения
             int S_time_err_day = Convert.ToInt16(BUFFER_list[38]);
@@ -969,22 +967,19 @@ namespace Client.DeviceForms.Tordanex01
                     // The guard tests exactly the four bytes that become the method's NS_
                     // bitfields. When all four are zero, nothing can be reported, so the group is
                     // not added either.
-                    if ((NS_pres != 0 || NS_rash != 0 || NS_en != 0 || NS_other != 0))
+                    if ((NS_temperatura != 0 || NS_davlenie != 0 || NS_rasxod != 0 || NS_energi != 0))
                     {
                         // The group must be added before the call, because Adds_NS_* takes the
                         // last group of each ListView it is given. The same listview is passed
                         // three times, so Teplo, Electro and Work all resolve to this one group.
                         listview.Groups.Add("NS_Group", "Нештатные ситуации");
-                        // Same positional binding as the v3.7 call. RES_TRM becomes work_function,
-                        // NS becomes ActionsOnNS and NS_temp becomes ActionsOnSwitchOffPitanie.
-                        // NS_pres, NS_rash, NS_en and NS_other become the temperature, pressure,
-                        // flow and energy bitfields. With both idle times 0, the "> 20" branches
-                        // inside never run for this call.
-                        Adds_NS_v3_6_TO_ListView(RES_TRM, true, NS, NS_temp, NS_pres, NS_rash, NS_en, NS_other, 0, 0, listview, listview, listview);
+                        // With both idle times 0, the "> 20" branches inside never run for this
+                        // call.
+                        Adds_NS_v3_6_TO_ListView(work_function, true, ActionsOnNS, ActionsOnSwitchOffPitanie, NS_temperatura, NS_davlenie, NS_rasxod, NS_energi, 0, 0, listview, listview, listview);
                     }
                     break;
                 case "v3.7":
-                    if ((NS_pres != 0 || NS_rash != 0 || NS_en != 0 || NS_other != 0))
+                    if ((NS_temperatura != 0 || NS_davlenie != 0 || NS_rasxod != 0 || NS_energi != 0))
                     {
                         // Pump time comes from the first channel whose bit is set in
                         // BUFFER_list[44]: that channel's accumulation time plus its work time. If
@@ -998,16 +993,10 @@ namespace Client.DeviceForms.Tordanex01
                             }
 
                         listview.Groups.Add("NS_Group", "Нештатные ситуации");
-                        // Arguments bind by position, not by name. RES_TRM arrives as
-                        // work_function, VERSION as datetime, BUFFER_list[82] as
-                        // all_count_integrations and pumpTime as AllTimeWork. Columns_0X00..0X03
-                        // fill the four per-channel count arrays, and fn (BUFFER_list[81]) becomes
-                        // power_count_integrations. NS becomes ActionsOnNStemperatura and NS_temp
-                        // becomes ActionsOnSwitchOffPitanie. NS_pres, NS_rash, NS_en and NS_other
-                        // become the temperature, pressure, flow and energy bitfields. Both
-                        // idle-time arguments are 0, so every "/ 60 > 20" test inside comes out
-                        // false for this call.
-                        Adds_NS_v3_7_TO_ListView(RES_TRM, true, VERSION, work_function, (float)pumpTime, IsChasovueValue, Columns_0X00, Columns_0X01, Columns_0X02, Columns_0X03, energy_count_integrations, fn, NS, NS_temp, NS_pres, NS_rash, NS_en, NS_other, 0, 0, listview, listview, listview);
+                        // pumpTime arrives as AllTimeWork and ActionsOnNS as ActionsOnNStemperatura.
+                        // Both idle-time arguments are 0, so every "/ 60 > 20" test inside comes
+                        // out false for this call.
+                        Adds_NS_v3_7_TO_ListView(work_function, true, datetime, all_count_integrations, (float)pumpTime, IsChasovueValue, temperatura_count_integrations, davlenie_count_integrations, obemnui_rasxod_count_integrations, massovui_rasxod_count_integrations, energy_count_integrations, power_count_integrations, ActionsOnNS, ActionsOnSwitchOffPitanie, NS_temperatura, NS_davlenie, NS_rasxod, NS_energi, 0, 0, listview, listview, listview);
                     }
                     break;
                 default:
@@ -1050,7 +1039,7 @@ namespace Client.DeviceForms.Tordanex01
                             BedWork.Items.Add("");
                             // Both byte operands are promoted to int, so a channel count above the
                             // total gives a negative Tнс instead of wrapping around.
-                            BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Температура датчика t" + (i + 1) + " вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - temperatura_count_integrations[i]) * koeff_NS), 3) + " час");
+                            BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Температура датчика t" + (i + 1) + " вне диапазона. Tнс = " + Math.Round((all_count_integrations - temperatura_count_integrations[i]) * koeff_NS, 3) + " час");
                             BedWork.Items[BedWork.Items.Count - 1].Group = Work;
                         }
                         else
@@ -1078,7 +1067,7 @@ namespace Client.DeviceForms.Tordanex01
                     if (IsChasovueValue)
                     {
                         BedWork.Items.Add("");
-                        BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Температура холодной воды (tx) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - temperatura_count_integrations[4]) * koeff_NS), 3) + " час");
+                        BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Температура холодной воды (tx) вне диапазона. Tнс = " + Math.Round((all_count_integrations - temperatura_count_integrations[4]) * koeff_NS, 3) + " час");
                         BedWork.Items[BedWork.Items.Count - 1].Group = Work;
                     }
                     else
@@ -1103,7 +1092,7 @@ namespace Client.DeviceForms.Tordanex01
                 if (IsChasovueValue)
                 {
                     EmptyTeplo.Items.Add("");
-                    EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Разность температур (dto) меньше 1 град. Tнс = " + Math.Round((double)((all_count_integrations - temperatura_count_integrations[5]) * koeff_NS), 3) + " час");
+                    EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Разность температур (dto) меньше 1 град. Tнс = " + Math.Round((all_count_integrations - temperatura_count_integrations[5]) * koeff_NS, 3) + " час");
                     EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].Group = Teplo;
                 }
                 else
@@ -1118,7 +1107,7 @@ namespace Client.DeviceForms.Tordanex01
                 if (IsChasovueValue)
                 {
                     EmptyTeplo.Items.Add("");
-                    EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Разность температур (dtg) меньше 1 град. Tнс = " + Math.Round((double)((all_count_integrations - temperatura_count_integrations[6]) * koeff_NS), 3) + " час");
+                    EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Разность температур (dtg) меньше 1 град. Tнс = " + Math.Round((all_count_integrations - temperatura_count_integrations[6]) * koeff_NS, 3) + " час");
                     EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].Group = Teplo;
                 }
                 else
@@ -1146,7 +1135,7 @@ namespace Client.DeviceForms.Tordanex01
                     if (IsChasovueValue)
                     {
                         BedWork.Items.Add("");
-                        BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Температура окружающего воздуха (tok) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - temperatura_count_integrations[7]) * koeff_NS), 3) + " час");
+                        BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Температура окружающего воздуха (tok) вне диапазона. Tнс = " + Math.Round((all_count_integrations - temperatura_count_integrations[7]) * koeff_NS, 3) + " час");
                         BedWork.Items[BedWork.Items.Count - 1].Group = Work;
                     }
                     else
@@ -1307,7 +1296,7 @@ namespace Client.DeviceForms.Tordanex01
                     if (IsChasovueValue)
                     {
                         EmptyElectro.Items.Add("");
-                        EmptyElectro.Items[EmptyElectro.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Goo) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - obemnui_rasxod_count_integrations[5]) * koeff_NS), 3) + " час");
+                        EmptyElectro.Items[EmptyElectro.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Goo) вне диапазона. Tнс = " + Math.Round((all_count_integrations - obemnui_rasxod_count_integrations[5]) * koeff_NS, 3) + " час");
                         EmptyElectro.Items[EmptyElectro.Items.Count - 1].Group = Electro;
                     }
                     else
@@ -1324,7 +1313,7 @@ namespace Client.DeviceForms.Tordanex01
                         if (IsChasovueValue)
                         {
                             EmptyTeplo.Items.Add("");
-                            EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Goo) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - obemnui_rasxod_count_integrations[5]) * koeff_NS), 3) + " час");
+                            EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Goo) вне диапазона. Tнс = " + Math.Round((all_count_integrations - obemnui_rasxod_count_integrations[5]) * koeff_NS, 3) + " час");
                             EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].Group = Teplo;
                         }
                         else
@@ -1341,7 +1330,7 @@ namespace Client.DeviceForms.Tordanex01
                             if (IsChasovueValue)
                             {
                                 BedWork.Items.Add("");
-                                BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Goo) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - obemnui_rasxod_count_integrations[5]) * koeff_NS), 3) + " час");
+                                BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Goo) вне диапазона. Tнс = " + Math.Round((all_count_integrations - obemnui_rasxod_count_integrations[5]) * koeff_NS, 3) + " час");
                                 BedWork.Items[BedWork.Items.Count - 1].Group = Work;
                             }
                             else
@@ -1356,7 +1345,7 @@ namespace Client.DeviceForms.Tordanex01
                             if (IsChasovueValue)
                             {
                                 EmptyTeplo.Items.Add("");
-                                EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Goo) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - obemnui_rasxod_count_integrations[5]) * koeff_NS), 3) + " час");
+                                EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Goo) вне диапазона. Tнс = " + Math.Round((all_count_integrations - obemnui_rasxod_count_integrations[5]) * koeff_NS, 3) + " час");
                                 EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].Group = Teplo;
                             }
                             else
@@ -1377,7 +1366,7 @@ namespace Client.DeviceForms.Tordanex01
                     if (IsChasovueValue)
                     {
                         EmptyElectro.Items.Add("");
-                        EmptyElectro.Items[EmptyElectro.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Gog) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - obemnui_rasxod_count_integrations[6]) * koeff_NS), 3) + " час");
+                        EmptyElectro.Items[EmptyElectro.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Gog) вне диапазона. Tнс = " + Math.Round((all_count_integrations - obemnui_rasxod_count_integrations[6]) * koeff_NS, 3) + " час");
                         EmptyElectro.Items[EmptyElectro.Items.Count - 1].Group = Electro;
                     }
                     else
@@ -1394,7 +1383,7 @@ namespace Client.DeviceForms.Tordanex01
                         if (IsChasovueValue)
                         {
                             EmptyTeplo.Items.Add("");
-                            EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Gog) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - obemnui_rasxod_count_integrations[6]) * koeff_NS), 3) + " час");
+                            EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Gog) вне диапазона. Tнс = " + Math.Round((all_count_integrations - obemnui_rasxod_count_integrations[6]) * koeff_NS, 3) + " час");
                             EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].Group = Teplo;
                         }
                         else
@@ -1411,7 +1400,7 @@ namespace Client.DeviceForms.Tordanex01
                             if (IsChasovueValue)
                             {
                                 BedWork.Items.Add("");
-                                BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Gog) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - obemnui_rasxod_count_integrations[6]) * koeff_NS), 3) + " час");
+                                BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Gog) вне диапазона. Tнс = " + Math.Round((all_count_integrations - obemnui_rasxod_count_integrations[6]) * koeff_NS, 3) + " час");
                                 BedWork.Items[BedWork.Items.Count - 1].Group = Work;
                             }
                             else
@@ -1426,7 +1415,7 @@ namespace Client.DeviceForms.Tordanex01
                             if (IsChasovueValue)
                             {
                                 EmptyTeplo.Items.Add("");
-                                EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Gog) вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - obemnui_rasxod_count_integrations[6]) * koeff_NS), 3) + " час");
+                                EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Расход (Gog) вне диапазона. Tнс = " + Math.Round((all_count_integrations - obemnui_rasxod_count_integrations[6]) * koeff_NS, 3) + " час");
                                 EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].Group = Teplo;
                             }
                             else
@@ -1454,7 +1443,7 @@ namespace Client.DeviceForms.Tordanex01
                 if (IsChasovueValue)
                 {
                     EmptyTeplo.Items.Add("");
-                    EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Тепловая энергия Qo вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - energi_count_integrations[0]) * koeff_NS), 3) + " час");
+                    EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Тепловая энергия Qo вне диапазона. Tнс = " + Math.Round((all_count_integrations - energi_count_integrations[0]) * koeff_NS, 3) + " час");
                     EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].Group = Teplo;
                 }
                 else
@@ -1469,7 +1458,7 @@ namespace Client.DeviceForms.Tordanex01
                 if (IsChasovueValue)
                 {
                     EmptyTeplo.Items.Add("");
-                    EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Тепловая энергия Qg вне диапазона. Tнс = " + Math.Round((double)((all_count_integrations - energi_count_integrations[1]) * koeff_NS), 3) + " час");
+                    EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].SubItems.Add("АВАРИЯ: Тепловая энергия Qg вне диапазона. Tнс = " + Math.Round((all_count_integrations - energi_count_integrations[1]) * koeff_NS, 3) + " час");
                     EmptyTeplo.Items[EmptyTeplo.Items.Count - 1].Group = Teplo;
                 }
                 else
@@ -1489,7 +1478,7 @@ namespace Client.DeviceForms.Tordanex01
                     {
                         EmptyElectro.Items.Add("");
                         // power_count_integrations is a single count, not a per-channel array.
-                        EmptyElectro.Items[EmptyElectro.Items.Count - 1].SubItems.Add("АВАРИЯ: Внешнее питание отключено. Tнс = " + Math.Round((double)((all_count_integrations - power_count_integrations) * koeff_NS), 3) + " час");
+                        EmptyElectro.Items[EmptyElectro.Items.Count - 1].SubItems.Add("АВАРИЯ: Внешнее питание отключено. Tнс = " + Math.Round((all_count_integrations - power_count_integrations) * koeff_NS, 3) + " час");
                         EmptyElectro.Items[EmptyElectro.Items.Count - 1].Group = Electro;
                     }
                     else
@@ -1906,9 +1895,8 @@ namespace Client.DeviceForms.Tordanex01
                     int n_exist_Month = 0;
                     bool exist_Day = false;
                     int n_exist_Day = 0;
-                    bool exist_NS1 = false;
-                    bool exist_NS2 = false;
-                    int n_exist_NS2 = 0;
+                    bool exist_Nakoplen = false;
+                    bool exist_Hour = false;
                     // A record stamped 00:00 (seconds are not checked) is filed under the previous
                     // day, so a day's closing record sits with that day.
                     if ((S_Date.Minute == 0 && S_Date.Hour == 0)) S_Date = S_Date.AddDays(-1);
@@ -1964,11 +1952,10 @@ namespace Client.DeviceForms.Tordanex01
                         for (int j = 0; j < Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes.Count; j++)//поиск существующего часа дня месяца
                         {
                             if (Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes[j].Text != (S_Date.ToString("HH:mm") == "00:00" ? "24:00" : S_Date.ToString("HH:mm"))) continue;
-                            exist_NS2 = true;
-                            n_exist_NS2 = j;
+                            exist_Hour = true;
                             break;
                         }
-                        if (!exist_NS2)
+                        if (!exist_Hour)
                         {
                             TreeNode newHourNode;
                             // Midnight has already been moved to the previous day, so it is
@@ -1982,7 +1969,6 @@ namespace Client.DeviceForms.Tordanex01
                                 newHourNode = new TreeNode(S_Date.ToString("HH:mm"));
                             }
                             Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes.Add(newHourNode);
-                            n_exist_NS2 = Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes.Count - 1;
                         }
                     }
                     if (TypeInsert == 2)
@@ -1990,10 +1976,10 @@ namespace Client.DeviceForms.Tordanex01
                         for (int j = 0; j < Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes.Count; j++)//поиск существующего нс в часе
                         {
                             if (Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes[j].Text != "Промежуточные накопленные показатели") continue;
-                            exist_NS1 = true;
+                            exist_Nakoplen = true;
                             break;
                         }
-                        if (!exist_NS1)
+                        if (!exist_Nakoplen)
                         {
                             TreeNode new_NS_node = new TreeNode("Промежуточные накопленные показатели");
                             Magazin_tree.Nodes[n_exist_Year].Nodes[n_exist_Month].Nodes[n_exist_Day].Nodes.Add(new_NS_node);
@@ -2018,10 +2004,10 @@ namespace Client.DeviceForms.Tordanex01
             LV.Columns.Clear();
             LV.Columns.Add("");
             LV.Groups.Clear();
-            var euh1 = new ListViewGroup("Нет данных", "Нет данных");
-            LV.Groups.Add(euh1);
+            var noDataGroup = new ListViewGroup("Нет данных", "Нет данных");
+            LV.Groups.Add(noDataGroup);
             LV.Items.Add("");
-            LV.Items[LV.Items.Count - 1].Group = euh1;
+            LV.Items[LV.Items.Count - 1].Group = noDataGroup;
             LV.EndUpdate();
         }
         /// <summary>
