@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
-using System.Text;
 using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Linq;
@@ -466,8 +465,8 @@ namespace Client
                                 Calc_struct += 4;
                                 break;
                             case "UInt16":
-                                int Uinit16_Var = (int)reader[mydatastructFieldInfo[i1].Name];
-                                ushort U = (ushort)Uinit16_Var;
+                                int UInt16_Var = (int)reader[mydatastructFieldInfo[i1].Name];
+                                ushort U = (ushort)UInt16_Var;
                                 ((byte*)StructAddr)[Calc_struct] = *((byte*)&U);
                                 ((byte*)StructAddr + Calc_struct)[1] = ((byte*)&U)[1];
                                 Calc_struct += 2;
@@ -517,7 +516,6 @@ namespace Client
                                         }
                                         break;
                                     case "Char":
-                                        UTF8Encoding Unicode = new UTF8Encoding();
                                         int CharLenght = Marshal.SizeOf(fieldTypeInfo);
                                         String CharString = (String)reader[mydatastructFieldInfo[i1].Name];
                                         for (i11 = 0; i11 < CharLenght / 2; i11++) // CharLenght - в байтах, символ - 2 байта
