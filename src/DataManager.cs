@@ -67,7 +67,7 @@ namespace Client
 
                         // The returned object holds the copied bytes, so the result is assigned
                         // back rather than relying on the argument.
-                        Program.LoginAndPassForDBTable = (loginAndPassForDBTable)CopyDataToSructures(Program.LoginAndPassForDBTable, DataReceive);
+                        Program.LoginAndPassForDBTable = (loginAndPassForDBTable)CopyDataToStructures(Program.LoginAndPassForDBTable, DataReceive);
                         unsafe
                         {
                             loginAndPassForDBTable table = Program.LoginAndPassForDBTable;
@@ -115,9 +115,9 @@ namespace Client
             }
         }
 
-        public object CopyDataToSructures(object structura, byte[] data)
+        public object CopyDataToStructures(object structura, byte[] data)
         {
-            return CopyDataToSructures(structura, data, data.Length);
+            return CopyDataToStructures(structura, data, data.Length);
         }
 
         /// <summary>
@@ -125,15 +125,15 @@ namespace Client
         /// short packets leave the remaining bytes unchanged. A value-type argument is boxed, and
         /// the bytes land in that box, which is what gets returned.
         /// </summary>
-        public object CopyDataToSructures(object structura, byte[] data, int data_len)
+        public object CopyDataToStructures(object structura, byte[] data, int data_len)
         {
             unsafe
             {
                 int copy_len = Math.Min(data_len, Math.Min(data.Length, Marshal.SizeOf(structura)));
                 GCHandle gch = GCHandle.Alloc(structura, GCHandleType.Pinned);
-                IntPtr pnt1 = gch.AddrOfPinnedObject();
+                IntPtr pinnedPtr = gch.AddrOfPinnedObject();
                 for (int i = 0; i < copy_len; i++)
-                    ((byte*)pnt1)[i] = data[i];
+                    ((byte*)pinnedPtr)[i] = data[i];
                 gch.Free();
             }
             return structura;
@@ -142,10 +142,10 @@ namespace Client
         {
             int data_Size = Marshal.SizeOf(structura);
             byte[] data = new byte[data_Size];
-            IntPtr comand_data_len_ptr = Marshal.AllocHGlobal(data_Size);
-            Marshal.StructureToPtr(structura, comand_data_len_ptr, true);
-            Marshal.Copy(comand_data_len_ptr, data, 0, data_Size);
-            Marshal.FreeHGlobal(comand_data_len_ptr);
+            IntPtr structPtr = Marshal.AllocHGlobal(data_Size);
+            Marshal.StructureToPtr(structura, structPtr, true);
+            Marshal.Copy(structPtr, data, 0, data_Size);
+            Marshal.FreeHGlobal(structPtr);
 
             return data;
         }
@@ -158,15 +158,13 @@ namespace Client
         {
             string data_str = "";//1 создаем string
 
-            byte words;
-            String word;
+            byte currentByte;
             int i = 0;
 
-            while ((words = out_bytes[i]) != 0)//2 Проходим побайтово по буфферу
+            while ((currentByte = out_bytes[i]) != 0)//2 Проходим побайтово по буфферу
             {
                 i++;
-                word = ((Char)words).ToString();
-                data_str += word;
+                data_str += ((Char)currentByte).ToString();
                 //3 При достижении длины - возвращаем пустую строку
                 if (i == bytes_len)
                 {
@@ -182,14 +180,14 @@ namespace Client
         /// </summary>
         public unsafe void ConvertStrToBytes(String str, byte* bytes)
         {
-            int words = 0;
+            int index = 0;
 
-            while (words < str.Count())
+            while (index < str.Count())
             {
-                bytes[words] = (byte)str[words];
-                words++;
+                bytes[index] = (byte)str[index];
+                index++;
             }
-            bytes[words] = 0;
+            bytes[index] = 0;
         }
     }
 }

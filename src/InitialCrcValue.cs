@@ -1,10 +1,3 @@
-using System.IO.Ports;
-using System.Windows.Forms;
-using System.Net.Sockets;
-using System.Diagnostics.Eventing.Reader;
-using System.Runtime.Remoting.Messaging;
-using Client.Properties;
-
 namespace Client
 {
     /// <summary>

@@ -163,7 +163,7 @@ namespace Client
         {
             // определение даты изменения файла и других параметров на FTP-сервере
             CultureInfo EnglishCulture = new CultureInfo("en-US");
-            CultureInfo OldCulture = new CultureInfo("ru-RU"); // программа должна работать под любой региональной настройкой компьютера
+            CultureInfo RussianCulture = new CultureInfo("ru-RU"); // программа должна работать под любой региональной настройкой компьютера
             bool fileExists = false; // файл существует
             string str_datetime = FileWithOptions.Substring(0, 17); // 17 - кол-во символов год-месяц-день-час-минута; хранится дата/время модификации файла
             DateTime ServerLastWriteTime;
@@ -175,7 +175,7 @@ namespace Client
             {
                 try
                 {
-                    ServerLastWriteTime = Convert.ToDateTime(str_datetime, OldCulture); // если сервер использует русскую кодировку, а клиент - нет, или наоборот
+                    ServerLastWriteTime = Convert.ToDateTime(str_datetime, RussianCulture); // если сервер использует русскую кодировку, а клиент - нет, или наоборот
                 }
                 catch
                 {
@@ -184,7 +184,6 @@ namespace Client
                 }
             }
 
-            string str_filesize = FileWithOptions.Substring(17, 21); // 17:31 - кол-во символов в размере файла
             string ServerFileNAME = FileWithOptions.Substring(39, FileWithOptions.Length - 40); // 39 - смещение до имени файла; 40 - размер только одной строки, т.к. она может иметь 38/39 вид
 
             if (!IsPlainFileName(ServerFileNAME)) // имя должно указывать на файл в каталоге программы

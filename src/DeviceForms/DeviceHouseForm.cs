@@ -22,10 +22,10 @@ namespace Client.DeviceForms
         /// <param name="FullPath">Полный путь</param>
         public void OpenSelectHouse(string City, string StreetName, string HouseNameIN, string FullPath)
         {
-            String ID_Device;
+            String houseNumber;
             // Drops the first four characters, so "abcd17" becomes "17". An input of exactly four
             // characters gives an empty house number, and a shorter one throws.
-            ID_Device = HouseNameIN.Substring(4);
+            houseNumber = HouseNameIN.Substring(4);
             // Locks the selection trees while the query runs so a second house cannot be opened
             // mid-load. They are unlocked at the end of this method, also when the list fails to
             // fill.
@@ -37,8 +37,8 @@ namespace Client.DeviceForms
             Program.InfoSelectDevice.name = FullPath;
             Program.InfoSelectDevice.ModificationDevice = "House";
             Program.InfoSelectDevice.Street = StreetName;
-            Program.InfoSelectDevice.Home = ID_Device;
-            Program.newMainForm.LabelOnSelectedLink.Text = (City + ", " + StreetName + ", дом " + ID_Device);
+            Program.InfoSelectDevice.Home = houseNumber;
+            Program.newMainForm.LabelOnSelectedLink.Text = (City + ", " + StreetName + ", дом " + houseNumber);
             Program.newMainForm.DevicePageTabControl.SelectedIndex = 1;
             Program.newMainForm.DeviceLoadLabel.Text = "Идет загрузка данных ...\nПожалуйста подождите.";
             Program.newMainForm.StatusLabel.Text = "Идет загрузка данных ...";
@@ -48,7 +48,7 @@ namespace Client.DeviceForms
             Program.newMainForm.DeviceLoadLabel.Refresh();
             // Every value is escaped before being spliced into the SQL. The groupNum filter limits
             // the rows to the current client's group.
-            List<Dictionary<string, object>> data = Program.DBase.GetDataFromTordanex03("SELECT name, city, street, housenumber, description, status_description, InstallDevice, ServiceDevice, status FROM sys_logins WHERE city = '" + MySqlHelper.EscapeString(City ?? "") + "' AND street = '" + MySqlHelper.EscapeString(StreetName ?? "") + "' AND housenumber = '" + MySqlHelper.EscapeString(ID_Device) + "' AND groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum) ?? "") + "'");
+            List<Dictionary<string, object>> data = Program.DBase.GetDataFromTordanex03("SELECT name, city, street, housenumber, description, status_description, InstallDevice, ServiceDevice, status FROM sys_logins WHERE city = '" + MySqlHelper.EscapeString(City ?? "") + "' AND street = '" + MySqlHelper.EscapeString(StreetName ?? "") + "' AND housenumber = '" + MySqlHelper.EscapeString(houseNumber) + "' AND groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum) ?? "") + "'");
 
             ListDevicesOnHouseView.BeginUpdate();
             try

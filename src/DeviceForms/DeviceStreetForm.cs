@@ -40,11 +40,11 @@ namespace Client.DeviceForms
 
             // Null city or street becomes an empty string, and each value is escaped before being
             // placed in the quotes.
-            string sql_enter = "SELECT name, city, street, housenumber, description, status_description, InstallDevice, ServiceDevice, status FROM sys_logins " +
+            string query = "SELECT name, city, street, housenumber, description, status_description, InstallDevice, ServiceDevice, status FROM sys_logins " +
                                "WHERE city = '" + MySqlHelper.EscapeString(City ?? "") + "' AND street = '" + MySqlHelper.EscapeString(StreetName ?? "") +
                                "' and groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum) ?? "") + "'";
 
-            List<Dictionary<string, object>> rows_select = Program.DBase.GetDataFromTordanex03(sql_enter);
+            List<Dictionary<string, object>> rows_select = Program.DBase.GetDataFromTordanex03(query);
 
             // BeginUpdate holds back redrawing until EndUpdate, so the list is not repainted after
             // every added row.

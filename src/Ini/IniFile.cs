@@ -33,7 +33,7 @@ namespace Ini
         {
             // Считывание из Ini файла
             StringBuilder temp = new StringBuilder(1000);
-            int i = GetPrivateProfileString(Section, Key, "", temp, 1000, path);
+            GetPrivateProfileString(Section, Key, "", temp, 1000, path);
             return temp.ToString();
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -145,7 +144,7 @@ namespace Client.MainForms
             // This fetches all active devices of the group. The loop below removes those that have
             // an info row dated today.
             string CommandText = "SELECT name,street,housenumber,description FROM `Tordanex-01_TV__logins_devices` WHERE groupNum = '" + MySqlHelper.EscapeString(Convert.ToString(Program.InfoClient.groupNum)) + "' and status = 1 ORDER BY street, housenumber, description";
-             List<Dictionary<string, object>> StringALLserviseList = await Program.DBase.GetDataFromTordanex01(CommandText);
+             List<Dictionary<string, object>> OnServiceDeviceList = await Program.DBase.GetDataFromTordanex01(CommandText);
             CommandText =
                 "SELECT " +
                   "dev.name " +
@@ -169,13 +168,13 @@ namespace Client.MainForms
             // Names are matched by exact string equality. After RemoveAt the next device has moved
             // to index i, so i-- makes the outer loop check it rather than skip it; break stops at
             // the first match. The work grows with the product of both list sizes.
-            for (int i = 0; i < StringALLserviseList.Count; i++)
+            for (int i = 0; i < OnServiceDeviceList.Count; i++)
             {
                 for (int j = 0; j < ConnectionDeviceList.Count; j++)
                 {
-                    if (ConnectionDeviceList[j]["name"].ToString() == StringALLserviseList[i]["name"].ToString())
+                    if (ConnectionDeviceList[j]["name"].ToString() == OnServiceDeviceList[i]["name"].ToString())
                     {
-                        StringALLserviseList.RemoveAt(i);
+                        OnServiceDeviceList.RemoveAt(i);
                         i--;
                         break;
                     }
@@ -183,17 +182,17 @@ namespace Client.MainForms
             }
 
             List<Dictionary<string,object>> DeviceListNotConnectToday = new List<Dictionary<string,object>>();
-            for (int i = 0; i < StringALLserviseList.Count; i++)
+            for (int i = 0; i < OnServiceDeviceList.Count; i++)
             {
                 // The name is used three times in the query below, so it is escaped once here.
-                string deviceName = MySqlHelper.EscapeString(StringALLserviseList[i]["name"].ToString());
+                string deviceName = MySqlHelper.EscapeString(OnServiceDeviceList[i]["name"].ToString());
                 // This picks the newest info row for the device: the latest date, and within that
                 // date the highest id. LastConnect joins that row's date and time with a space.
                 CommandText = "SELECT dev.name, dev.street, dev.housenumber, dev.description, CONCAT(inf.date, ' ' ,inf.time) as LastConnect, dev.ServiceDevice FROM `Tordanex-01_TV__logins_devices` dev, `Tordanex-01_TV__info_devices` inf WHERE dev.name = inf.name and dev.name = '" + deviceName + "' and inf.id = (SELECT id FROM `Tordanex-01_TV__info_devices` WHERE name = '" + deviceName + "' AND date = (SELECT MAX(date) FROM `Tordanex-01_TV__info_devices` WHERE name = '" + deviceName + "') ORDER BY id DESC Limit 1) Limit 1 ";
-                 List<Dictionary<string, object>> DeviceOnList = await Program.DBase.GetDataFromTordanex01(CommandText);
+                 List<Dictionary<string, object>> LastConnectList = await Program.DBase.GetDataFromTordanex01(CommandText);
                 // A device with no info row at all gets no result and is left out of the returned
                 // list.
-                if (DeviceOnList.Count != 0) DeviceListNotConnectToday.Add(DeviceOnList[0]);
+                if (LastConnectList.Count != 0) DeviceListNotConnectToday.Add(LastConnectList[0]);
             }
 
             return DeviceListNotConnectToday;
@@ -222,7 +221,7 @@ namespace Client.MainForms
         /// </summary>
         public void ShowTordanex01_NSonToday(List<Dictionary<string, object>> ListAllNSonToday, bool IsNoticeShow)
         {
-            string deviceType = "";
+            string serialNumber = "";
             // All three lists are cleared and suspended together because one pass fills them all.
             // Each must get EndUpdate on every exit.
             EmptyTeplo.BeginUpdate();
@@ -253,7 +252,7 @@ namespace Client.MainForms
                     NS_rasxod = Convert.ToByte(ListAllNSonToday[i]["NS_rasxod"]);
                     NS_energi = Convert.ToByte(ListAllNSonToday[i]["NS_energi_pitanie"]);
                     NSs = Convert.ToInt16(ListAllNSonToday[i]["ns"]);
-                    deviceType = ListAllNSonToday[i]["ID_ITERF_serial_number"].ToString();
+                    serialNumber = ListAllNSonToday[i]["ID_ITERF_serial_number"].ToString();
                     IsOplombirovan = Convert.ToInt32(ListAllNSonToday[i]["IsOplombirovan"]);
                     Status_description = ListAllNSonToday[i]["Status_description"].ToString();
                     switch_time = ListAllNSonToday[i]["switch_time"].ToString();
@@ -273,9 +272,9 @@ namespace Client.MainForms
                 // The revision is the first four characters of the serial, so "v3.7A1" gives
                 // "v3.7". A serial of four characters or fewer leaves revision unchanged and takes
                 // the first case.
-                if (deviceType.Length > 4)
+                if (serialNumber.Length > 4)
                 {
-                    revision = deviceType.Substring(0, 4);
+                    revision = serialNumber.Substring(0, 4);
                 }
 
                 // Any revision not listed leaves groupHeader empty, but a group is still added for
@@ -561,7 +560,7 @@ namespace Client.MainForms
                                     // The time is in minutes here. 1260 gives 21, which is over
                                     // 20, so the line goes to BedWork. Exactly 1200 gives 20,
                                     // which is not over, so it goes to EmptyTeplo.
-                                    if ((double)time_NOT_work / 60 > 20)//более 20 часов нет соединения, то ошибка ПО, иначе выапал из LAN
+                                    if (time_NOT_work / 60 > 20)//более 20 часов нет соединения, то ошибка ПО, иначе выапал из LAN
                                     {
                                         BedWork.Items.Add("");
                                         BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("УВЕДОМЛЕНИЕ: Давление датчика P" + (i + 1) + " вне диапазона, использовано значение P" + (i + 1) + "нс");
@@ -585,7 +584,7 @@ namespace Client.MainForms
                                 }
                                 else
                                 {
-                                    if ((double)energi_time_NOT_work_1 / 60 > 20)//более 20 часов нет соединения, то ошибка ПО, иначе выапал из LAN
+                                    if (energi_time_NOT_work_1 / 60 > 20)//более 20 часов нет соединения, то ошибка ПО, иначе выапал из LAN
                                     {
                                         BedWork.Items.Add("");
                                         BedWork.Items[BedWork.Items.Count - 1].SubItems.Add("УВЕДОМЛЕНИЕ: Давление датчика P" + (i + 1) + " вне диапазона, использовано значение P" + (i + 1) + "нс");
@@ -713,7 +712,7 @@ namespace Client.MainForms
                     }
                     else
                     {
-                        if ((double)time_NOT_work / 60 > 20)//более 20 часов нет соединения, то ошибка ПО, иначе выапал из LAN
+                        if (time_NOT_work / 60 > 20)//более 20 часов нет соединения, то ошибка ПО, иначе выапал из LAN
                         {
                             if (IsChasovueValue == true)
                             {
@@ -783,7 +782,7 @@ namespace Client.MainForms
                     }
                     else
                     {
-                        if ((double)energi_time_NOT_work_1 / 60 > 20)//более 20 часов нет соединения, то ошибка ПО, иначе выапал из LAN
+                        if (energi_time_NOT_work_1 / 60 > 20)//более 20 часов нет соединения, то ошибка ПО, иначе выапал из LAN
                         {
                             if (IsChasovueValue == true)
                             {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Client.MainForms
@@ -78,7 +76,7 @@ namespace Client.MainForms
         private void AddNewsText(string str, string group_text)
         {
             int maxWidth = 360;
-            int PosSpaceSab0 = 0;
+            int lastSpacePos = 0;
             int Index = 0;
 
             ListViewGroup group = NewsView.Groups.Add(group_text, group_text);
@@ -86,16 +84,16 @@ namespace Client.MainForms
             {
                 for (int i = 0; i < str.Length; i++)
                 {
-                    if (str[i] == 0x20) PosSpaceSab0 = i;
+                    if (str[i] == 0x20) lastSpacePos = i;
 
                     if (TextRenderer.MeasureText(str.Substring(0, i), NewsView.Font).Width > maxWidth - 5)
                     {
                         NewsView.Items.Add("");
                         NewsView.Items[NewsView.Items.Count - 1].Group = group;
-                        if (PosSpaceSab0 != 0)
+                        if (lastSpacePos != 0)
                         {
-                            NewsView.Items[NewsView.Items.Count - 1].SubItems.Add(str.Substring(0, PosSpaceSab0));
-                            Index = PosSpaceSab0;
+                            NewsView.Items[NewsView.Items.Count - 1].SubItems.Add(str.Substring(0, lastSpacePos));
+                            Index = lastSpacePos;
                         }
                         else
                         {
