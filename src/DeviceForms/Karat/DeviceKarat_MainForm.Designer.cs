@@ -5,7 +5,7 @@ namespace Client.DeviceForms.Karat
 {
     public class DeviceKarat_MainForm : Form
     {
-        public ListViewItem[] Karat_ViewItems_Chasovue_COPY;
+        public ListViewItem[] Karat_ViewItems_Tekysh_COPY;
         public ListViewItem[] Karat_ViewItems_Integral_COPY;
         public ListViewItem[] Karat_ViewItems_Sytochnue_COPY;
         public ListViewItem[] Karat_ViewItems_Mesyachnue_COPY;
@@ -19,10 +19,10 @@ namespace Client.DeviceForms.Karat
         // Обрабатывает событие загрузки формы
         private void DeviceKaratForm_Load(object sender, EventArgs e)
         {
-            Karat_ViewItems_Chasovue_COPY = new ListViewItem[Karat_Tekysh_pokazView.Items.Count];
+            Karat_ViewItems_Tekysh_COPY = new ListViewItem[Karat_Tekysh_pokazView.Items.Count];
             for (int i = 0; i < Karat_Tekysh_pokazView.Items.Count; i++)
             {
-                Karat_ViewItems_Chasovue_COPY[i] = (ListViewItem)Karat_Tekysh_pokazView.Items[i].Clone();
+                Karat_ViewItems_Tekysh_COPY[i] = (ListViewItem)Karat_Tekysh_pokazView.Items[i].Clone();
             }
             Karat_ViewItems_Sytochnue_COPY = new ListViewItem[Karat_SytochnueView.Items.Count];
             for (int i = 0; i < Karat_SytochnueView.Items.Count; i++)
