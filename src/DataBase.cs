@@ -516,9 +516,9 @@ namespace Client
                                         }
                                         break;
                                     case "Char":
-                                        int CharLenght = Marshal.SizeOf(fieldTypeInfo);
+                                        int CharLength = Marshal.SizeOf(fieldTypeInfo);
                                         String CharString = (String)reader[mydatastructFieldInfo[i1].Name];
-                                        for (i11 = 0; i11 < CharLenght / 2; i11++) // CharLenght - в байтах, символ - 2 байта
+                                        for (i11 = 0; i11 < CharLength / 2; i11++) // CharLength - в байтах, символ - 2 байта
                                         {
                                             if (CharString.Length <= i11)
                                             {
@@ -533,9 +533,9 @@ namespace Client
                                         }
                                         break;
                                     case "SByte":
-                                        int SByteLenght = Marshal.SizeOf(fieldTypeInfo);
+                                        int SByteLength = Marshal.SizeOf(fieldTypeInfo);
                                         String SByteString = (String)reader[mydatastructFieldInfo[i1].Name];
-                                        for (i11 = 0; i11 < SByteLenght; i11++)
+                                        for (i11 = 0; i11 < SByteLength; i11++)
                                         {
                                             if (SByteString.Length <= i11)
                                             {
@@ -551,9 +551,9 @@ namespace Client
                                         break;
                                     case "Byte":
                                         byte[] ByteArray = (byte[])reader[mydatastructFieldInfo[i1].Name];
-                                        int ByteLenght = Marshal.SizeOf(fieldTypeInfo); // размер поля в байтах
+                                        int ByteLength = Marshal.SizeOf(fieldTypeInfo); // размер поля в байтах
                                         int CalcByte = 0;
-                                        while (CalcByte < ByteArray.Count() && CalcByte < ByteLenght) // не больше размера поля
+                                        while (CalcByte < ByteArray.Count() && CalcByte < ByteLength) // не больше размера поля
                                         {
                                             ((byte*)StructAddr)[Calc_struct] = ByteArray[CalcByte];
                                             Calc_struct++;
